@@ -10,26 +10,6 @@ namespace CaldeBex
 {	
 	public partial class MainWindow : System.Windows.Forms.Form
 	{
-		MenuItem quickPick1;
-		public CheckBox enablerBoxCH6;
-		public CheckBox enablerBoxCH5;
-		public CheckBox enablerBoxCH4;
-		public CheckBox enablerBoxCH7;
-		public CheckBox enablerBoxCH3;
-		public CheckBox enablerBoxCH2;
-		public CheckBox enablerBoxCH1;
-		public CheckBox enablerBoxCH0;
-		public TextBox quickPickName;
-		public CheckBox enablerBoxMathCH3;
-		public CheckBox enablerBoxMathCH2;
-		public CheckBox enablerBoxMathCH1;
-		public CheckBox enablerBoxMathCH0;
-		public CheckBox enablerBoxMathCH5;
-		public CheckBox enablerBoxMathCH4;
-		public CheckBox enablerBoxMathCH7;
-		public CheckBox enablerBoxMathCH6;
-		public bool settingQuickPick;
-		Analysis analysisWin;
 		
 		public void OpenQuickPick3(object sender, EventArgs e)
 		{

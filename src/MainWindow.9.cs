@@ -367,7 +367,7 @@ namespace CaldeBex
                 menuItemMetric.Checked = false;
                 TormeTra.English = true;
                 TormeTra.EnglishNumeric = 1;
-                if (paraWindow.listViewPIDs.Columns.Count == 11)
+                if (paraWindow.listViewPIDs.Columns.Count == 12)
                 {
                     // A width of 0 hides a column, and -2 sizes it to fit its header. This swaps
                     // which group of unit columns is visible.
@@ -388,7 +388,7 @@ namespace CaldeBex
                 menuItemMetric.Checked = true;
                 TormeTra.English = false;
                 TormeTra.EnglishNumeric = 0;
-                if (paraWindow.listViewPIDs.Columns.Count == 11)
+                if (paraWindow.listViewPIDs.Columns.Count == 12)
                 {
                     paraWindow.listViewPIDs.Columns[4].Width = -2;
                     paraWindow.listViewPIDs.Columns[5].Width = -2;

@@ -339,7 +339,9 @@ public string[] mainTemplateName = { "", "", "", "", "", "", "", "" };
             TormeTra.CustomerInfoFile = TormeTra.InstallDirectory + ECo8dAxFuP8Y8VDWW5.m.Ygi2Fh0hm( 87180 );
 
             string fullversion = this.GetType().Assembly.GetName().Version.ToString();
-            TormeTra.Version = fullversion.Substring( 0, fullversion.LastIndexOf( ECo8dAxFuP8Y8VDWW5.m.Ygi2Fh0hm( 87204 ) ) );
+            // The whole version text is kept when the separator is not found in it.
+            int versionEnd = fullversion.LastIndexOf( ECo8dAxFuP8Y8VDWW5.m.Ygi2Fh0hm( 87204 ) );
+            TormeTra.Version = versionEnd < 0 ? fullversion : fullversion.Substring( 0, versionEnd );
 
             if( System.IO.File.Exists( TormeTra.InstallDirectory + ECo8dAxFuP8Y8VDWW5.m.Ygi2Fh0hm( 87210 ) ) )
             {
@@ -430,11 +432,10 @@ public string[] mainTemplateName = { "", "", "", "", "", "", "", "" };
                 // text line.
                 TormeTra.ConnectionParameter1 = r1.ReadString();
                 TormeTra.SerialPortName = TormeTra.ConnectionParameter1;
-                // Substring(3) keeps everything after the first three characters of the saved port
-                // name, so "COM4" gives 4. A name of three characters or fewer, or one whose tail
-                // is not an integer, throws here, and this runs whatever the acquisition method
-                // is.
-                TormeTra.SerialPortNumber = System.Convert.ToInt32( TormeTra.SerialPortName.Substring( 3 ) );
+                // The port number is the run of digits that ends the saved port name, so "COM4"
+                // gives 4 and "/dev/ttyUSB0" gives 0; a name without one, such as the default
+                // "USB", gives 0. This runs whatever the acquisition method is.
+                TormeTra.SerialPortNumber = System.Convert.ToInt32( "0" + System.Text.RegularExpressions.Regex.Match( TormeTra.SerialPortName, "[0-9]*$" ).Value );
                 TormeTra.ConnectionParameter2 = r1.ReadInt32();
                 // The baud rate is set only for method 1. For any other method SerialPortBaudRate
                 // keeps whatever value it already had.

@@ -58,9 +58,8 @@ namespace CaldeBex
         {
             TormeTra.SerialPortName = comboBoxPortNumber.SelectedItem.ToString();
             TormeTra.ConnectionParameter1 = TormeTra.SerialPortName;
-            // "COM7" gives 7; text after the third character that is not an integer makes
-            // Convert.ToInt32 throw.
-            TormeTra.SerialPortNumber = Convert.ToInt32(TormeTra.SerialPortName.Substring(3));
+            // "COM7" gives 7 and "/dev/ttyUSB0" gives 0: the digits that end the name.
+            TormeTra.SerialPortNumber = Convert.ToInt32("0" + System.Text.RegularExpressions.Regex.Match(TormeTra.SerialPortName, "[0-9]*$").Value);
         }
 
         /// <summary>

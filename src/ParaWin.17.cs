@@ -719,10 +719,9 @@ namespace CaldeBex
         {
             TormeTra.SerialPortName = comboBoxPortNumber.SelectedItem.ToString();
             TormeTra.ConnectionParameter1 = TormeTra.SerialPortName;
-            // Expects names of the form "COM" followed by digits. For example, "COM12" gives 12. A
-            // name whose text after the first three characters is not an integer makes
-            // Convert.ToInt32 throw.
-            TormeTra.SerialPortNumber = Convert.ToInt32(TormeTra.SerialPortName.Substring(3));
+            // The port number is the run of digits that ends the name: "COM12" gives 12 and
+            // "/dev/ttyUSB0" gives 0; a name without one gives 0.
+            TormeTra.SerialPortNumber = Convert.ToInt32("0" + System.Text.RegularExpressions.Regex.Match(TormeTra.SerialPortName, "[0-9]*$").Value);
             TormeTra.mtsPortIndex = comboBoxPortNumber.SelectedIndex;
             ((MainWindow)this.MdiParent).UpdateComPort();
             serialPort1.PortName = TormeTra.SerialPortName;

@@ -7,6 +7,9 @@ namespace CaldeBex
 {
 	public partial class ParaWin : Form
 	{
+		//Colour of the calibration controls of the channels not being calibrated
+		private Color inactiveColor = Color.White;
+
 		/// <summary>
 		/// Makes channel 0 the one being calibrated. Clicking it again sets the same state, so
 		/// repeated clicks do no harm. Each of the eight chanNReset_Click handlers follows the same

@@ -554,32 +554,32 @@ namespace CaldeBex
 
 		public string[] channelSelected = new string[] {"Channel 0", "Channel 1", "Channel 2", "Channel 3", "Channel 4", "Channel 5", "Channel 6", "Channel 7"};
 
-		Rectangle rect = new Rectangle(0,0,0,0);
-		public Size panelSize = new Size(0,0);
-		public Size panelUserDataSize = new Size(0, 0);
-		public Point panelLoc = new Point(0,0);
-		public Size panelComSize = new Size(0,0);
+		static Rectangle rect = new Rectangle(0,0,0,0);
+		public static Size panelSize = new Size(0,0);
+		public static Size panelUserDataSize = new Size(0, 0);
+		public static Point panelLoc = new Point(0,0);
+		public static Size panelComSize = new Size(0,0);
 		/// <summary>
 		/// Sized to 63 because userInitializeComponent reads indices 0 through 62. A smaller array
 		/// throws IndexOutOfRangeException at construction.
 		/// </summary>
-		public Point[] panelComLoc = new Point[63];
+		public static Point[] panelComLoc = new Point[63];
 		
-		public Size reportNotesSize = new Size(0,0);
-		public Point reportNotesLoc = new Point(0,0);
+		public static Size reportNotesSize = new Size(0,0);
+		public static Point reportNotesLoc = new Point(0,0);
 		public Size reportPicsize1 = new Size(0,0);
 		public Point reportPicLoc1 = new Point(0,0);
 		public Size reportPicsize2 = new Size(0,0);
 		public Point reportPicLoc2 = new Point(0,0);
-		public Size headerSize = new Size(0,0);
-		public Point headerLoc = new Point(0,0);
+		public static Size headerSize = new Size(0,0);
+		public static Point headerLoc = new Point(0,0);
 		/// <summary>
 		/// Only indices 0-3 are read during layout: the tab control, the notes tab, the picture tab
 		/// and the picture control.
 		/// </summary>
-		public Size[] tabSizes = new Size[10];
-		public Size footerSize = new Size(0,0);
-		public Point footerLoc = new Point(0,0);
+		public static Size[] tabSizes = new Size[10];
+		public static Size footerSize = new Size(0,0);
+		public static Point footerLoc = new Point(0,0);
 
 		public int picPage = 1;
 		public int numbers = 1;
@@ -592,8 +592,8 @@ namespace CaldeBex
 		/// The header and footer use separate Font instances with equal settings, so one can change
 		/// without affecting the other.
 		/// </summary>
-		Font headerFont = new Font("Times New Roman", 12, FontStyle.Bold);
-		Font footerFont = new Font("Times New Roman", 12, FontStyle.Bold);
+		static Font headerFont = new Font("Times New Roman", 12, FontStyle.Bold);
+		static Font footerFont = new Font("Times New Roman", 12, FontStyle.Bold);
 
 		public BarGraph dateTime = new BarGraph();
 		int checkPrint;

@@ -24,6 +24,13 @@ namespace CaldeBex
         /// Display labels, one per channel, in channel order.
         /// </summary>
         public static string[] ChannelIDString = { "RPM (800-5000)", "VSS (0-200)", "Coolant (50-200F Temp.Only)", "Throttle Pos. (0-100%)", "MAF (0-655)", "O2-Bank 1 Sensor 1", "EVAP Purge (0-100%)", "Short-Term Fuel Trim-Bank 1 (-100 to 100%)" };
+        /// <summary>
+        /// ChannelIDString as the parameter window last showed it; a channel whose entry differs
+        /// is refreshed there.
+        /// </summary>
+        public static string[] ChannelIDStringOld = new string[MaxChannels];
+        //OBD mode put before a PID's hex text in ChannelIDString: "01" + "0C" requests engine RPM.
+        public static string ModePrefix = "01";
         public static string[] ChannelUnits = new string[MaxChannels];
         public static Boolean Initialized = false;
         public static Boolean Connected = false;
@@ -47,10 +54,33 @@ namespace CaldeBex
         public static UInt32[] DashChannelID = new UInt32[6];
         public static Boolean[] DashGaugeValid = new Boolean[6];
         public static Boolean[] DashGaugeEnable = { true, false, false, false, false, false };
+        //Indices of DashGaugeValid and DashGaugeEnable
+        public enum DashElements { RPM = 0, kph = 1, MAP = 2, ECT = 3, TP = 4, O2S1 = 5 }
+
+        //SAE J1979 service and PID numbers read by the dashboard
+        public const Byte SID_MODE_1 = 0x01;
+        public const Byte PID_AVAILABLE_PIDS_01_20 = 0x00;
+        public const Byte PID_COOLANT_TEMP = 0x05;
+        public const Byte PID_INTAKE_MAP = 0x0B;
+        public const Byte PID_ENGINE_RPM = 0x0C;
+        public const Byte PID_VEHICLE_SPEED = 0x0D;
+        public const Byte PID_AIR_INTAKE_TEMP = 0x0F;
+
+        //Columns of the parameter window's PID list (listViewPIDs)
+        public enum PIDInfoTable { Mode = 0, PID, Bytes, Description, MetricMin, MetricMax, MetricUnits, EnglishMin, EnglishMax, EnglishUnits, Acronym }
         public static int  GaugeTimerInterval = 475;
         public static int GaugeRedrawInterval = 200;
 
         public static int AcquisitionMethod = 2; //ST ACQ TYPE
+        //AcquisitionMethod values: 0 simulation (DAQ board, no vehicle), 1 ELM327 serial, 2 J2534 pass-thru, 3 OT1/MTS
+        public const int ET_SIMULATION = 0;
+        public const int ET_ELM327 = 1;
+        public const int ET_OBDLINK = 2;
+        public const int ET_OT1 = 3;
+        public const int SIMULATION = ET_SIMULATION;
+        public const int ELM = ET_ELM327;
+        public static string capSimSelected = "Simulation is the selected acquisition method: there is no vehicle connection.";
+        public static string capSimAppName = "CaldeBex";
 
 
         public static string QuickPick1Name = "Select PID";		//quickpick1 string
@@ -251,6 +281,11 @@ namespace CaldeBex
 
         public static Byte[] VINnumber = new Byte[18];
         public static UInt32 ExtendedProtocolID = 0;
+        /// <summary>
+        /// CAN protocol ids as ExtendedProtocolID keeps them: 6 and 7 are the base ids (their baud
+        /// in BaudRateArray), 8 and 9 the extended ids that map back to them.
+        /// </summary>
+        public enum ProtocolIds : uint { ISO15765_11BIT_500 = 6, ISO15765_29BIT_250 = 7, ISO15765_29BIT_500 = 8, ISO15765_11BIT_250 = 9 }
 
         public static string ConnectionParameter1 = "USB";      //Indicated the J2534 is hard wired to a USB port. not used at the moment.
         public static int ConnectionParameter2 = 0;             //Indicates the channel number of the J2534 device associated with USB port

@@ -10,7 +10,7 @@ namespace CaldeBex.Properties
 
     [DebuggerNonUserCode]
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
-    internal class Resources
+    internal partial class Resources
     {
         private static ResourceManager resourceMan;
         private static CultureInfo resourceCulture;
