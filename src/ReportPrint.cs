@@ -24,7 +24,15 @@ namespace CaldeBex
             bool headerEnabled, string header, Color headerColor, bool footerEnabled, string footer, Color footerColor)
         {
             Graphics g = e.Graphics;
-            Rectangle m = e.MarginBounds;
+            RectangleF m = e.MarginBounds;
+            // Mono's printer graphics (unlike the 96 dpi bitmaps of print preview) places text in
+            // points whatever the page unit, so text drawn in hundredths of an inch lands away from
+            // the lines and is clipped out of its box: on a printer the page is drawn in points.
+            if (g.DpiX != 96)
+            {
+                g.PageUnit = GraphicsUnit.Point;
+                m = new RectangleF(m.X * 0.72F, m.Y * 0.72F, m.Width * 0.72F, m.Height * 0.72F);
+            }
             Font printFont = new Font(FontFamily.GenericSansSerif, 10);
             Font boldFont = new Font(FontFamily.GenericSansSerif, 10, FontStyle.Bold);
             Font headerFont = new Font(FontFamily.GenericSansSerif, 14, FontStyle.Bold);
@@ -52,7 +60,7 @@ namespace CaldeBex
             {
                 g.DrawString(title, boldFont, Brushes.Black, m.Left, y);
                 y += 1.5F * lineHeight;
-                SizeF infoSize = g.MeasureString(info, printFont, m.Width);
+                SizeF infoSize = g.MeasureString(info, printFont, (int)m.Width);
                 g.DrawString(info, printFont, Brushes.Black, new RectangleF(m.Left, y, m.Width, infoSize.Height));
                 y += infoSize.Height + lineHeight;
             }
