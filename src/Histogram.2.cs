@@ -30,7 +30,7 @@ namespace CaldeBex
             // 0 to 2 and bin 49 covers 98 to 100. It is computed before the thermo check, so it is
             // refreshed on both paths. When MAX equals MIN it is 0, and when MAX is below MIN it
             // is negative. The bin tests below show what either case does to the counts.
-            binSize = (MAX[chanNum] - MIN[chanNum]) / 50;
+            binSize = (MAX[chanNum] - MIN[chanNum]) / 50.0;
             // The counts are cleared on every call so that a second call does not add onto the
             // first. This happens before the thermo branch, so the counts are also zero after a
             // temperature channel is shown.
