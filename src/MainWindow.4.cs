@@ -836,8 +836,10 @@ namespace CaldeBex
                 }
             }
             // Any real path in the text box forces the settings file to be loaded, even if its
-            // dialog was not confirmed.
-            if (newPanelParTextBox.Text != "No Parameter File Used By Data Built for New Paneling" && newPanelParTextBox.Text != "")
+            // dialog was not confirmed. A file picked with the parameter button shows only its
+            // name there, so its dialog keeps the full path; "No Parameter File" (set above when
+            // the recording names no settings file that exists) is no path.
+            if (usingParFileFromData == 0 && newPanelParTextBox.Text != "No Parameter File Used By Data Built for New Paneling" && newPanelParTextBox.Text != "No Parameter File" && newPanelParTextBox.Text != "")
             {
                 openDlg1.FileName = newPanelParTextBox.Text;
                 defaultPar = 1;
