@@ -489,13 +489,13 @@ namespace CaldeBex
 			if(fileString2.Length>0 || fileString2!="*.par" || fileString2!="*.PAR")
 			{
 				// Finds the position of the last backslash so that only the bare file name is
-				// kept.
+				// kept. A path without one (a Linux path) is kept whole: OK loads the file the
+				// box names.
+				fileStringIndex=-1;
 				for(int i=0; i<fileString2.Length; i++)//considering possibility of * .par file or C drive
 				{
 					if(fileString2[i]=='\\')
 					{
-						// If the path has no backslash, fileStringIndex keeps its value from an
-						// earlier call.
 						fileStringIndex=i;
 					}
 
