@@ -18,12 +18,12 @@ namespace CaldeBex
         /// </summary>
         private void quickPick4_Click(object sender, System.EventArgs e)
         {
-            // Opens the "4in1.dqp" preset for editing in the panel rather than applying it to the
+            // Opens the saved quick pick 4 for editing in the panel rather than applying it to the
             // graph. This record has a name string, eight data-channel booleans, eight more
             // booleans, and a final boolean, so its layout matches the files read by
             // OpenQuickPick1 and OpenQuickPick2.
             analysisWin.graph1.quickPickOpener.FileName                 = TormeTra.InstallDirectory +
-                                                                            "\\QuickPicks\\4in1.dqp";
+                                                                            "\\01_Data\\quickPick4.dat";
             analysisWin.graph1.quickStreamReader                        = analysisWin.graph1.quickPickOpener.OpenFile();
             analysisWin.graph1.quickPickReader                          = new System.IO.BinaryReader(analysisWin.graph1.quickStreamReader);
             // The first field of the record is a length-prefixed string as written by
@@ -100,7 +100,7 @@ namespace CaldeBex
             analysisWin.graph1.creatingQuickPick3                       = 0;
         }
 		/// <summary>
-		/// Loads the preset file "1and2and3and4.dqp" and applies it to the graph, then confirms the
+		/// Loads the saved quick pick 1 and applies it to the graph, then confirms the
 		/// selection through the graph's OK handler. The file is read in a fixed order: a name
 		/// string, eight data-channel booleans, eight math-channel booleans, then one more boolean.
 		/// Reordering any read shifts every later value onto the wrong checkbox.
@@ -108,7 +108,7 @@ namespace CaldeBex
 		public void OpenQuickPick1(object sender, System.EventArgs e)
 		{ 
 			analysisWin.graph1.quickPickOpener.FileName                 = TormeTra.InstallDirectory +
-                                                                            "\\QuickPicks\\1and2and3and4.dqp";
+                                                                            "\\01_Data\\quickPick1.dat";
 			analysisWin.graph1.quickStreamReader                        = analysisWin.graph1.quickPickOpener.OpenFile();
 			analysisWin.graph1.quickPickReader                          = new System.IO.BinaryReader(analysisWin.graph1.quickStreamReader);
             quickPickName.Text=analysisWin.graph1.quickPickReader.ReadString();
@@ -217,13 +217,13 @@ namespace CaldeBex
 			analysisWin.graph1.channelSelectOKButton_Click(sender, e);
 		}
 		/// <summary>
-		/// Same steps as OpenQuickPick1 for "PowerFour.dqp", driving toolbar button 2. This version
+		/// Same steps as OpenQuickPick1 for "quickPick2.dat", driving toolbar button 2. This version
 		/// does not write the panel's math states back onto the graph.
 		/// </summary>
 		public void OpenQuickPick2(object sender, System.EventArgs e)
 		{
 			analysisWin.graph1.quickPickOpener.FileName                 = TormeTra.InstallDirectory +
-                                                                            "\\QuickPicks\\PowerFour.dqp";
+                                                                            "\\01_Data\\quickPick2.dat";
 			analysisWin.graph1.quickStreamReader                        = analysisWin.graph1.quickPickOpener.OpenFile();
 			analysisWin.graph1.quickPickReader                          = new System.IO.BinaryReader(analysisWin.graph1.quickStreamReader);
             quickPickName.Text                                          = analysisWin.graph1.quickPickReader.ReadString();

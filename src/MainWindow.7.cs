@@ -17,7 +17,7 @@ namespace CaldeBex
 			// 17 single-byte booleans in a fixed order (8 measured channels, 8 math channels, then
 			// settingQuickPick). The reads below must stay in exactly that order, or every later
 			// value shifts onto the wrong channel.
-			analysisWin.graph1.quickPickOpener.FileName = TormeTra.InstallDirectory+ "Global_Parameter_Files\\DATAPRO-3.DPK";
+			analysisWin.graph1.quickPickOpener.FileName = TormeTra.InstallDirectory+ "\\01_Data\\quickPick3.dat";
 			// The cast requires OpenFile to hand back a FileStream; any other Stream type throws
 			// InvalidCastException here.
 			analysisWin.graph1.quickStreamReader = (System.IO.FileStream)analysisWin.graph1.quickPickOpener.OpenFile();
@@ -130,7 +130,7 @@ namespace CaldeBex
 		{
 			// Same layout and reading order as the third preset; only the file and the toolbar
 			// button differ.
-			analysisWin.graph1.quickPickOpener.FileName = TormeTra.InstallDirectory+ "Global_Parameter_Files\\DATAPRO-4.DPK";
+			analysisWin.graph1.quickPickOpener.FileName = TormeTra.InstallDirectory+ "\\01_Data\\quickPick4.dat";
 			analysisWin.graph1.quickStreamReader = (System.IO.FileStream)analysisWin.graph1.quickPickOpener.OpenFile();
 			analysisWin.graph1.quickPickReader = new System.IO.BinaryReader(analysisWin.graph1.quickStreamReader);
 			
@@ -299,8 +299,7 @@ namespace CaldeBex
 		/// </summary>
 		public void loadQuickPick1()
 		{
-			// This file name has a hyphen after the 1, which the other preset paths do not have.
-			analysisWin.graph1.quickPickOpener.FileName = TormeTra.InstallDirectory+ "Global_Parameter_Files\\DATAPRO-1-.DPK";
+			analysisWin.graph1.quickPickOpener.FileName = TormeTra.InstallDirectory+ "\\01_Data\\quickPick1.dat";
 			analysisWin.graph1.quickStreamReader = (System.IO.FileStream)analysisWin.graph1.quickPickOpener.OpenFile();
 			analysisWin.graph1.quickPickReader = new System.IO.BinaryReader(analysisWin.graph1.quickStreamReader);
 			

@@ -24,7 +24,7 @@ namespace CaldeBex
             // length-prefixed name string, eight channel booleans, eight math-channel booleans,
             // then settingQuickPick. A shorter file makes BinaryReader throw EndOfStreamException,
             // and in that case the stream is left open.
-            analysisWin.graph1.quickPickOpener.FileName = (((TormeTra.InstallDirectory + "01_Data") + @"\") + "quickPick2.dat");
+            analysisWin.graph1.quickPickOpener.FileName = (((TormeTra.InstallDirectory + @"\01_Data") + @"\") + "quickPick2.dat");
             analysisWin.graph1.quickStreamReader = analysisWin.graph1.quickPickOpener.OpenFile();
             analysisWin.graph1.quickPickReader = new BinaryReader(analysisWin.graph1.quickStreamReader);
             this.quickPickName.Text = analysisWin.graph1.quickPickReader.ReadString();
@@ -78,7 +78,7 @@ namespace CaldeBex
         {
             // Follows the same file layout and read order as loadQuickPick2; only the file name
             // and the toolbar and menu items renamed differ.
-            analysisWin.graph1.quickPickOpener.FileName = (((TormeTra.InstallDirectory + "01_Data") + @"\") + "quickPick3.dat");
+            analysisWin.graph1.quickPickOpener.FileName = (((TormeTra.InstallDirectory + @"\01_Data") + @"\") + "quickPick3.dat");
             analysisWin.graph1.quickStreamReader = analysisWin.graph1.quickPickOpener.OpenFile();
             analysisWin.graph1.quickPickReader = new BinaryReader(analysisWin.graph1.quickStreamReader);
             this.quickPickName.Text = analysisWin.graph1.quickPickReader.ReadString();
@@ -128,7 +128,7 @@ namespace CaldeBex
         {
             // Follows the same file layout and read order as loadQuickPick2; only the file name
             // and the toolbar and menu items renamed differ.
-            analysisWin.graph1.quickPickOpener.FileName = (((TormeTra.InstallDirectory + "01_Data") + @"\") + "quickPick4.dat");
+            analysisWin.graph1.quickPickOpener.FileName = (((TormeTra.InstallDirectory + @"\01_Data") + @"\") + "quickPick4.dat");
             analysisWin.graph1.quickStreamReader = analysisWin.graph1.quickPickOpener.OpenFile();
             analysisWin.graph1.quickPickReader = new BinaryReader(analysisWin.graph1.quickStreamReader);
             this.quickPickName.Text = analysisWin.graph1.quickPickReader.ReadString();
@@ -422,28 +422,28 @@ namespace CaldeBex
             // the file is still written below.
             if (analysisWin.graph1.creatingQuickPick1 == 1)
             {
-                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + "01_Data") + @"\") + "quickPick1.dat");
+                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + @"\01_Data") + @"\") + "quickPick1.dat");
                 this.analysisWin.toolStripButtonQuickPick1.Text = this.quickPickName.Text;
                 this.quickPick1.Text = this.quickPickName.Text;
                 this.settingQuickPick = true;
             }
             else if (analysisWin.graph1.creatingQuickPick2 == 1)
             {
-                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + "01_Data") + @"\") + "quickPick2.dat");
+                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + @"\01_Data") + @"\") + "quickPick2.dat");
                 this.analysisWin.toolStripButtonQuickPick2.Text = this.quickPickName.Text;
                 this.quickPick2.Text = this.quickPickName.Text;
                 this.settingQuickPick = true;
             }
             else if (analysisWin.graph1.creatingQuickPick3 == 1)
             {
-                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + "01_Data") + @"\") + "quickPick3.dat");
+                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + @"\01_Data") + @"\") + "quickPick3.dat");
                 this.analysisWin.toolStripButtonQuickPick3.Text = this.quickPickName.Text;
                 this.quickPick3.Text = this.quickPickName.Text;
                 this.settingQuickPick = true;
             }
             else if (analysisWin.graph1.creatingQuickPick4 == 1)
             {
-                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + "01_Data") + @"\") + "quickPick4.dat");
+                analysisWin.graph1.quickPickSaver.FileName = (((TormeTra.InstallDirectory + @"\01_Data") + @"\") + "quickPick4.dat");
                 this.analysisWin.toolStripButtonQuickPick4.Text = this.quickPickName.Text;
                 this.quickPick4.Text = this.quickPickName.Text;
                 this.settingQuickPick = true;
