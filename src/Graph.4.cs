@@ -234,14 +234,19 @@ namespace CaldeBex
 						numberOfPoints = 0;
 						
 									
-						// The file is read in this order: three strings, an Int32 temperature
-						// flag, MAX and MIN for each of the 8 waves interleaved, 8 Int32 selection
-						// flags, the scale string, one string that is skipped, the start time
-						// stamp, then the sample records. Every read must keep this order, and the
-						// blocks for overlays 1 and 2 read the same layout.
+						// The file is read in the order the overlay file buttons read it: the
+						// version (skipped), the notes, the header and its colour, the footer and
+						// its colour, an Int32 temperature flag, MAX and MIN for each of the 8 waves
+						// interleaved, 8 Int32 selection flags, the scale string, one string that
+						// is skipped, the start time stamp, the timer interval, then the sample
+						// records. Every read must keep this order, and the blocks for overlays 1
+						// and 2 read the same layout.
+						reader0.ReadString();
 						stringHolder[0] = reader0.ReadString();
 						stringHolder[1] = reader0.ReadString();
+						reader0.ReadInt32();
 						stringHolder[2] = reader0.ReadString();
+						reader0.ReadInt32();
 
 						// A flag other than 0 or 1 leaves thermo as it was.
 						isTemp = reader0.ReadInt32();
@@ -385,6 +390,7 @@ namespace CaldeBex
 						// stamp.
 						reader0.ReadString();
 						startTimeStampString = reader0.ReadString();
+						reader0.ReadInt32();
 
 						
 						// Each record is eight doubles, one per wave, so 64 bytes; a 6400-byte
@@ -437,9 +443,12 @@ namespace CaldeBex
 
 						numberOfPoints = 0;
 						
+						reader1.ReadString();
 						stringHolder[3] = reader1.ReadString();
 						stringHolder[4] = reader1.ReadString();
+						reader1.ReadInt32();
 						stringHolder[5] = reader1.ReadString();
+						reader1.ReadInt32();
 
 
 
@@ -577,6 +586,7 @@ namespace CaldeBex
 
 						reader1.ReadString();
 						dataSet2StampString = reader1.ReadString();
+						reader1.ReadInt32();
 
 						while (reader1.PeekChar() != -1)
 						{
@@ -626,9 +636,12 @@ namespace CaldeBex
 
 						numberOfPoints = 0;
 						
-						stringHolder[3] = reader2.ReadString();
-						stringHolder[4] = reader2.ReadString();
-						stringHolder[5] = reader2.ReadString();
+						reader2.ReadString();
+						stringHolder[6] = reader2.ReadString();
+						stringHolder[7] = reader2.ReadString();
+						reader2.ReadInt32();
+						stringHolder[8] = reader2.ReadString();
+						reader2.ReadInt32();
 
 
 						isTemp = reader2.ReadInt32();
@@ -765,6 +778,7 @@ namespace CaldeBex
 
 						reader2.ReadString();
 						dataSet3StampString = reader2.ReadString();
+						reader2.ReadInt32();
 						
 						while (reader2.PeekChar() != -1)
 						{

@@ -28,7 +28,9 @@ namespace CaldeBex
 			// reaches the path trimming and a cancel shows "Not Opened".
 			if(this.fileString1.Length>0){				
 				// Records the position of the last backslash so that only the file name follows
-				// it. For example, "C:\Data\run1.DAT" gives index 7 and shows "run1.DAT".
+				// it. For example, "C:\Data\run1.DAT" gives index 7 and shows "run1.DAT". A path
+				// without one (a Linux path) is kept whole, as the overlay opens the file it names.
+				fileStringIndex = -1;
 				for(int i=0; i < fileString1.Length; i++)
 				{
 					if(fileString1[i]=='\\'){
