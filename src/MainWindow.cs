@@ -494,6 +494,8 @@ public string[] mainTemplateName = { "", "", "", "", "", "", "", "" };
                 TormeTra.O2Footer = r1.ReadString();
                 TormeTra.O2FooterColor = Color.FromArgb( r1.ReadInt32() );
                 TormeTra.O2FooterEnabled = r1.ReadBoolean();
+                TormeTra.SuppressOT1ProgramPrompt = r1.ReadBoolean();
+                menuItemSuppressOt1Prompt.Checked = TormeTra.SuppressOT1ProgramPrompt;
                 // The reader and stream are closed only when every read succeeds. An exception
                 // partway through leaves the file handle open.
                 r1.Close();
