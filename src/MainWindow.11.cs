@@ -101,8 +101,9 @@ namespace CaldeBex
 
         private void menuItemOpenHelpFile_Click(object sender, System.EventArgs e)
         {
-            // No help file ships yet; the README beside the program stands for it.
-            System.Diagnostics.Process.Start(new Uri(Path.Combine(TormeTra.InstallDirectory, "README.md")).AbsoluteUri);
+            // No help file ships yet; the README beside the program stands for it. Mono's shell
+            // execute runs a document instead of opening it, so it goes to the desktop's opener.
+            System.Diagnostics.Process.Start("xdg-open", "\"" + Path.Combine(TormeTra.InstallDirectory, "README.md") + "\"");
         }
 
         /// <summary>
