@@ -191,11 +191,11 @@ namespace CaldeBex
         // gridStyleComboBox
         // 
         this.gridStyleComboBox.Items.AddRange(new object[] {
-            "Solid",
             "Dash",
-            "Dot",
             "DashDot",
-            "DashDotDot"});
+            "DashDotDot",
+            "Dot",
+            "Solid"});
         this.gridStyleComboBox.Location = new System.Drawing.Point(336, 56);
         this.gridStyleComboBox.Name = "gridStyleComboBox";
         this.gridStyleComboBox.Size = new System.Drawing.Size(104, 21);
