@@ -483,10 +483,11 @@ namespace CaldeBex
             SampleRateSelect sampleRateSelectDialog = new SampleRateSelect(TormeTra.TimerInterval);
             if (sampleRateSelectDialog.ShowDialog(this) == DialogResult.OK)
             {
-                // Both text boxes go through Convert.ToInt32, so non-numeric input throws
+                // The rate box shows two decimals when 1000 is not a multiple of the interval
+                // ("3.33" for 300 ms); the whole part is kept. Non-numeric input throws
                 // FormatException.
                 TormeTra.TimerInterval = Convert.ToInt32(sampleRateSelectDialog.textBoxTimeInterval.Text);
-                TormeTra.SamplesPerSecond = Convert.ToInt32(sampleRateSelectDialog.textBoxSamplesPerSecond.Text);
+                TormeTra.SamplesPerSecond = (int)Convert.ToDouble(sampleRateSelectDialog.textBoxSamplesPerSecond.Text);
             }
             // The dialog is disposed whether it returned OK or not.
             sampleRateSelectDialog.Dispose();
