@@ -77,12 +77,12 @@ namespace CaldeBex
                 int timeIN = Convert.ToInt32((stop - start) * 1000);
                 if (timeIN == 0) timeIN = 100;
 
-                // The last column and the last row are never read, because both loops stop at
-                // Count - 1. Padding and file writing below use the same row count, so all queues
-                // stay the same length.
+                // The last column is the blank one the preview adds, so it is never read. Every
+                // row is read; padding and file writing below use the same row count, so all
+                // queues stay the same length.
                 for (int i = 0; i < importWin.listView1.Columns.Count - 1; i++)
                 {
-                    for (int j = 0; j < importWin.listView1.Items.Count - 1; j++)
+                    for (int j = 0; j < importWin.listView1.Items.Count; j++)
                     {
                         try
                         {
@@ -175,7 +175,7 @@ namespace CaldeBex
                 // savedRawDat(i-2), so the remaining queues up to savedRawDat7 match the row
                 // count.
                 for (int i = importWin.listView1.Columns.Count; i < 10; i++)
-                    for (int j = 0; j < importWin.listView1.Items.Count - 1; j++)
+                    for (int j = 0; j < importWin.listView1.Items.Count; j++)
                     {
                         switch (i)
                         {
@@ -253,7 +253,7 @@ namespace CaldeBex
                     // Each value is dequeued, written and then re-enqueued. After one full pass
                     // every queue is back in its original order, so the graphs still hold the
                     // imported data after saving.
-                    for (int i = 0; i < importWin.listView1.Items.Count - 1; i++)
+                    for (int i = 0; i < importWin.listView1.Items.Count; i++)
                     {
                         en = realTime.barGraph1.savedRawDat0.GetEnumerator();
                         // Rows are written only while savedRawDat0 has elements. Because values
