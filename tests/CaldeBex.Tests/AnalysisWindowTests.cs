@@ -220,7 +220,7 @@ namespace CaldeBex.Tests
             return jobs.Trim() == "";
         }
 
-        /// <summary>The PDF the default printer (CUPS-PDF, writing to ~/PDF) makes of what the job prints.</summary>
+        /// <summary>The text of the PDF the default printer (CUPS-PDF, writing to ~/PDF) makes of what the job prints.</summary>
         static string Printed(Action job)
         {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
@@ -231,7 +231,12 @@ namespace CaldeBex.Tests
             for (int i = 0; i < 600; i++, Thread.Sleep(100))
             {
                 string[] added = files().Except(before).ToArray();
-                if (added.Length > 0 && PrinterIdle()) return added.Single();
+                if (added.Length > 0 && PrinterIdle())
+                {
+                    string pdf = File.ReadAllText(added.Single());
+                    File.Delete(added.Single());
+                    return pdf;
+                }
             }
             throw new TimeoutException("The printer made no PDF.");
         }
@@ -254,7 +259,7 @@ namespace CaldeBex.Tests
             // 150 lines of notes under the header take three pages.
             w.notes.Text = string.Join("\n", Enumerable.Range(1, 150).Select(i => "Note " + i));
             string pdf = Printed(() => Ui.Run(() => Menu("mainPrintAllMenu")));
-            Assert.Equal(3, Regex.Matches(File.ReadAllText(pdf), @"/Type\s*/Page\b").Count);
+            Assert.Equal(3, Regex.Matches(pdf, @"/Type\s*/Page\b").Count);
         }
 
         [Fact]
