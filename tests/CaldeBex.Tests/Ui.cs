@@ -49,29 +49,37 @@ namespace CaldeBex.Tests
         public static void Run(Action job, params Func<Form, bool>[] handlers)
         {
             Messages.Clear();
-            var seen = new HashSet<Form>();
+            var answered = new Dictionary<Form, int>();
+            var paths = new Dictionary<Form, string>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                // Only the topmost modal form takes input. A file dialog that is still open a second
+                // after its answer (a message box of its own came first) is answered again.
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (form == null)
+                    return;
+                int ticks;
+                answered.TryGetValue(form, out ticks);
+                answered[form] = ticks + 1;
+                bool fileDialog = Get(form, "owner") is FileDialog;
+                if (ticks > 0 && !(fileDialog && ticks % 10 == 0))
+                    return;
+                if (ticks == 0 && handlers.Any(h => h(form)))
+                    return;
+                if (form.GetType().Name == "MessageBoxForm")
                 {
-                    if (!f.Modal || !f.Visible || !seen.Add(f))
-                        continue;
-                    Form form = f;
-                    if (handlers.Any(h => h(form)))
-                        continue;
-                    if (form.GetType().Name == "MessageBoxForm")
-                    {
-                        Messages.Add((string)Get(form, "msgbox_text"));
-                        Button first = form.Controls.OfType<Button>().OrderBy(b => b.Left).First();
-                        form.BeginInvoke((Action)first.PerformClick);
-                    }
-                    else if (Get(form, "owner") is FileDialog)
-                    {
-                        var dialog = (FileDialog)Get(form, "owner");
-                        ((ComboBox)Get(dialog, "fileNameComboBox")).Text = Files.Dequeue();
-                        form.BeginInvoke((Action)(() => Call(dialog, "OnClickOpenSaveButton", dialog, EventArgs.Empty)));
-                    }
+                    Messages.Add((string)Get(form, "msgbox_text"));
+                    Button first = form.Controls.OfType<Button>().OrderBy(b => b.Left).First();
+                    form.BeginInvoke((Action)first.PerformClick);
+                }
+                else if (fileDialog)
+                {
+                    var dialog = (FileDialog)Get(form, "owner");
+                    if (!paths.ContainsKey(form))
+                        paths[form] = Files.Dequeue();
+                    ((ComboBox)Get(dialog, "fileNameComboBox")).Text = paths[form];
+                    form.BeginInvoke((Action)(() => Call(dialog, "OnClickOpenSaveButton", dialog, EventArgs.Empty)));
                 }
             };
             timer.Start();
