@@ -177,9 +177,9 @@ namespace CaldeBex
                     alarmLOWval[i] = MIN[i];
                     alarmMEDIUMval[i] = (MAX[i] + MIN[i]) / 2;
                     alarmHIGHval[i] = MAX[i];
-                    alarmLOWtype[i] = 0;
-                    alarmMEDIUMtype[i] = 0;
-                    alarmHIGHtype[i] = 0;
+                    alarmLOWtype[i] = 2;
+                    alarmMEDIUMtype[i] = 2;
+                    alarmHIGHtype[i] = 2;
                     alarmLOWtext[i] = "Low High Condition";
                     alarmMEDIUMtext[i] = "Medium High Condition";
                     alarmHIGHtext[i] = "High High Condition"; 
@@ -1482,9 +1482,9 @@ namespace CaldeBex
             // mediumAlarmType
             // 
             this.mediumAlarmType.Items.AddRange(new object[] {
-            ">=",
+            "(OFF)",
             "<=",
-            "(OFF)"});
+            ">="});
             this.mediumAlarmType.Location = new System.Drawing.Point(464, 168);
             this.mediumAlarmType.Name = "mediumAlarmType";
             this.mediumAlarmType.Size = new System.Drawing.Size(120, 21);
@@ -1526,9 +1526,9 @@ namespace CaldeBex
             // highAlarmType
             // 
             this.highAlarmType.Items.AddRange(new object[] {
-            ">=",
+            "(OFF)",
             "<=",
-            "(OFF)"});
+            ">="});
             this.highAlarmType.Location = new System.Drawing.Point(464, 200);
             this.highAlarmType.Name = "highAlarmType";
             this.highAlarmType.Size = new System.Drawing.Size(120, 21);
@@ -1609,9 +1609,9 @@ namespace CaldeBex
             // lowAlarmType
             // 
             this.lowAlarmType.Items.AddRange(new object[] {
-            ">=",
+            "(OFF)",
             "<=",
-            "(OFF)"});
+            ">="});
             this.lowAlarmType.Location = new System.Drawing.Point(464, 136);
             this.lowAlarmType.Name = "lowAlarmType";
             this.lowAlarmType.Size = new System.Drawing.Size(121, 21);
@@ -2406,8 +2406,9 @@ namespace CaldeBex
                 alarmLOWval[0] = Convert.ToDouble(lowAlarmValue.Value);
                 alarmMEDIUMval[0] = Convert.ToDouble(mediumAlarmValue.Value);
                 alarmHIGHval[0] = Convert.ToDouble(highAlarmValue.Value);
-                // IndexOf gives 0 for ">=", 1 for "<=", 2 for "(OFF)", and -1 for typed text that
-                // is not in the list; the value is passed unchanged to RTAlarm.
+                // The items are in RTAlarm's type order, so IndexOf gives the type: 0 (no alarm)
+                // for "(OFF)", 1 (LESS) for "<=", 2 (GREAT) for ">=", and -1, no alarm, for typed
+                // text that is not in the list.
                 alarmLOWtype[0] = lowAlarmType.Items.IndexOf(lowAlarmType.Text);
                 alarmMEDIUMtype[0] = mediumAlarmType.Items.IndexOf(mediumAlarmType.Text);
                 alarmHIGHtype[0] = highAlarmType.Items.IndexOf(highAlarmType.Text);

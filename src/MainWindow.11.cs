@@ -69,6 +69,15 @@ namespace CaldeBex
             mainPrintSetupMenu.Enabled = true;
             mainPrintMenu.Enabled = true;
             whichWindowRealTime();
+            // The live displays are built from the settings the view has just taken on showing.
+            if (EIndex == 1)
+            {
+                realTime.barGraph1.InitializeGraph();
+                realTime.scrollGraph1.InitializeGraph();
+                realTime.scrollGraph2.InitializeGraph();
+                realTime.combineScrollGraph1.InitializeGraph();
+                realTime.digitalReadout1.InitializeGraph();
+            }
         }
 
         private void menuItemExportAllChannels_Click(object sender, System.EventArgs e)

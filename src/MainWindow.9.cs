@@ -483,10 +483,10 @@ namespace CaldeBex
             SampleRateSelect sampleRateSelectDialog = new SampleRateSelect(TormeTra.TimerInterval);
             if (sampleRateSelectDialog.ShowDialog(this) == DialogResult.OK)
             {
-                // Both text boxes go through Convert.ToInt32, so non-numeric input throws
-                // FormatException.
+                // Non-numeric input throws FormatException. The dialog shows a rate that is not
+                // whole with two decimals ("3.33"), which is rounded here.
                 TormeTra.TimerInterval = Convert.ToInt32(sampleRateSelectDialog.textBoxTimeInterval.Text);
-                TormeTra.SamplesPerSecond = Convert.ToInt32(sampleRateSelectDialog.textBoxSamplesPerSecond.Text);
+                TormeTra.SamplesPerSecond = Convert.ToInt32(Convert.ToDouble(sampleRateSelectDialog.textBoxSamplesPerSecond.Text));
             }
             // The dialog is disposed whether it returned OK or not.
             sampleRateSelectDialog.Dispose();
