@@ -20,6 +20,17 @@ namespace CaldeBex.Tests
         const string PassThru = "SOFTWARE\\PassThruSupport.04.04";
         readonly MainWindow w;
 
+        /// <summary>
+        /// xUnit runs a shadow copy of the program; the native stand-ins built beside it go with it,
+        /// where the program's DllImports look for them.
+        /// </summary>
+        static RealTimeTests()
+        {
+            string bin = Path.GetDirectoryName(new Uri(typeof(MainWindow).Assembly.CodeBase).LocalPath);
+            foreach (string library in Directory.GetFiles(bin, "lib*.so"))
+                File.Copy(library, Path.Combine(Ui.Dir, Path.GetFileName(library)), true);
+        }
+
         public RealTimeTests()
         {
             TormeTra.InstallDirectory = Ui.Dir;
@@ -32,7 +43,9 @@ namespace CaldeBex.Tests
             TormeTra.AcquisitionMethod = 2;
             TormeTra.TimerInterval = 500;
             TormeTra.DeviceToUse = TormeTra.LibrayToLoad = null;
-            TormeTra.Connected = TormeTra.ReplayData = TormeTra.ValidParameters = false;
+            TormeTra.Connected = TormeTra.ReplayData = TormeTra.ValidParameters = TormeTra.DataFileOpen = false;
+            TormeTra.DashGaugeValid = new bool[6];
+            TormeTra.DashGaugeEnable = new[] { true, false, false, false, false, false };
             TormeTra.ChannelID[0] = 0;
             TormeTra.OT1ConfigurationRead = 0;
             Environment.SetEnvironmentVariable("MCCDAQ_COUNTS", null);
@@ -57,7 +70,7 @@ namespace CaldeBex.Tests
             RealTimeWin live = ShowLiveView();
 
             // A high alarm at 40 on the first bar, its other two levels off.
-            Ui.Call(w, "attAlrContextMenu_Click", w, EventArgs.Empty);
+            Ui.Get<MenuItem>(w, "attAlrContextMenu").PerformClick();
             BarGraph bars = live.barGraph1;
             Ui.Get<ComboBox>(bars, "channelName").Text = bars.name[0];
             Ui.Get<ComboBox>(bars, "lowAlarmType").Text = "(OFF)";
@@ -77,8 +90,8 @@ namespace CaldeBex.Tests
             }
             finally { Console.SetOut(stdout); }
 
-            // Channel 1: 3071 counts over 2048..4095 onto 0..100. Channel 2: calibrated, 2000
-            // counts over 1000..3000 onto 0..200. Channel 3: 1024 counts is below its minimum.
+            // Channel 0: 3071 counts over 2048..4095 onto 0..100. Channel 1: calibrated, 2000
+            // counts over 1000..3000 onto 0..200. Channel 2: 1024 counts is below its minimum.
             double[] expected = { 49.976, 100, -50.024 };
             foreach (Control display in new Control[] { bars, live.scrollGraph1, live.scrollGraph2 })
                 Assert.Equal(expected, Values(display, "ChanDat"), Close);
@@ -165,6 +178,112 @@ namespace CaldeBex.Tests
                 File.Delete(data + ".DAT");
                 File.Delete(data + ".par");
             }
+        }
+
+        [Fact]
+        public void StartWithAJ2534DeviceConnectsAndShowsItsReadings()
+        {
+            TormeTra.AcquisitionMethod = 2;
+            TormeTra.ChannelID[0] = 0x0C;
+            RegisterDevice();
+            RealTimeWin live = ShowLiveView();
+            Assert.Equal(2048, Values(live.barGraph1, "ChanDat")[0]);
+            live.realTimeTabControl.SelectedTab = live.combineScrollTab;
+
+            Ui.Run(live.start_stopButton_Combine.PerformClick, ChooseDevice);
+            TextBox readout = Ui.Get<TextBox>(live.digitalReadout1, "textBoxChannel0");
+            Pump(() => readout.Text.Trim() != "");
+            Assert.Equal("Stop", live.start_stopButton_Combine.Text);
+            Assert.Equal("Test pass-thru", TormeTra.DeviceToUse);
+            Assert.True(TormeTra.Connected);
+            // The stand-in reports ISO 15765 and reads zero.
+            Assert.Equal(500000u, TormeTra.BaudRate);
+            Assert.Equal("0", readout.Text.Trim());
+            Assert.Equal(0, Values(live.barGraph1, "ChanDat")[0]);
+            Assert.Equal(0, Values(live.scrollGraph1, "ChanDat")[0]);
+
+            Ui.Run(live.start_stopButton_Combine.PerformClick);
+            Assert.False(TormeTra.Connected);
+        }
+
+        [Fact]
+        public void StartWithTheOt1InterfaceButNoDeviceShowsTheProgramsMessages()
+        {
+            TormeTra.AcquisitionMethod = 3;
+            RealTimeWin live = ShowLiveView();
+            live.realTimeTabControl.SelectedTab = live.scrollGraphTab;
+            Ui.Run(live.start_stopButton_Scroll_Graph.PerformClick);
+            Assert.StartsWith("Please configure the OT-1 using the 'Configure OT-1' option", Ui.Messages.Single());
+
+            // Once configured, the interface is connected and reports no input.
+            TormeTra.OT1ConfigurationRead = 1;
+            Ui.Run(live.start_stopButton_Scroll_Graph.PerformClick);
+            Assert.Equal(new[] { "Please configure the OT-1 settings before attempting to acquire data" }, Ui.Messages);
+            Assert.Equal("Start", live.start_stopButton_Scroll_Graph.Text);
+            Assert.False(live.scrollGraph1.timer1.Enabled);
+        }
+
+        [Fact]
+        public void TheDashboardShowsTheConfiguredGaugesReadings()
+        {
+            TormeTra.AcquisitionMethod = 2;
+            RegisterDevice();
+            // As a loaded network configuration leaves them: all six gauges can be read.
+            TormeTra.ValidParameters = true;
+            TormeTra.DashGaugeValid = new[] { true, true, true, true, true, true };
+            ToolBar toolbar = Ui.Get<ToolBar>(w, "mainWinToolbar");
+            Ui.Run(() => Ui.Call(w, "mainWinToolbar_ButtonClick", toolbar, new ToolBarButtonClickEventArgs(toolbar.Buttons[4])));
+            Dashboard dashboard = w.MdiChildren.OfType<Dashboard>().Single(d => d.Visible);
+
+            // Five gauges on; the air temperature gauge stays off.
+            Ui.Run(Ui.Get<ToolStripButton>(dashboard, "toolStripButtonConfigure").PerformClick, f =>
+            {
+                if (!(f is DashBoardConfiguration)) return false;
+                foreach (CheckBox gauge in Ui.All<CheckBox>(f))
+                    gauge.Checked = gauge.Name != "checkBoxAAT";
+                return Ui.Click(f, "Exit");
+            });
+            Assert.Equal(new[] { true, true, true, true, true, false }, TormeTra.DashGaugeEnable);
+
+            Ui.Run(Ui.Get<ToolStripButton>(dashboard, "toolStripButtonConnect").PerformClick, ChooseDevice);
+            EdgeInstrumentPanel panel = Ui.Get<EdgeInstrumentPanel>(dashboard, "edgeInstrumentPanel1");
+            Func<RTProcessVar, double> shown = gauge => Ui.Get<double>(gauge, "currentValue");
+            Pump(() => shown(panel.temperature) == 0);
+            // The stand-in reads zero; the gauges started at 42, 50 and 20.
+            Assert.Equal(new double[] { 0, 0, 0, 0, 0, 53 },
+                new[] { panel.tach, panel.speedometer, panel.IMAP, panel.temperature, panel.ATP, panel.AAT }.Select(shown));
+            Assert.True(TormeTra.Connected);
+            Ui.Run(Ui.Get<ToolStripButton>(dashboard, "toolStripButtonDisconnect").PerformClick);
+            Assert.False(TormeTra.Connected);
+
+            // With the OT1 tool, Connect first asks whether the tool is set up for the test.
+            TormeTra.AcquisitionMethod = 3;
+            TormeTra.SuppressOT1ProgramPrompt = false;
+            bool asked = false;
+            Ui.Run(Ui.Get<ToolStripButton>(dashboard, "toolStripButtonConnect").PerformClick,
+                f => f is OT1DashPrompt && (asked = true) && Ui.Click(f, "Cancel Testing"));
+            Assert.True(asked);
+            Assert.False(Ui.Get<Timer>(dashboard, "timer1").Enabled);
+        }
+
+        /// <summary>A J2534 device as its installer registers it (Mono keeps the registry in files).</summary>
+        static void RegisterDevice()
+        {
+            using (RegistryKey device = Registry.LocalMachine.CreateSubKey(PassThru + "\\CaldeBexTest"))
+            {
+                device.SetValue("Name", "Test pass-thru");
+                device.SetValue("Vendor", "CaldeBex tests");
+                device.SetValue("FunctionLibrary", "libJ2534Wrapper.so");
+            }
+        }
+
+        /// <summary>Answers the device dialog with the registered device.</summary>
+        static bool ChooseDevice(Form form)
+        {
+            if (!(form is DeviceSelectionForm)) return false;
+            ListView devices = Ui.All<ListView>(form).Single();
+            devices.Items.Cast<ListViewItem>().Single(i => i.Text == "Test pass-thru").Selected = true;
+            return Ui.Click(form, "OK");
         }
 
         RealTimeWin ShowLiveView()
