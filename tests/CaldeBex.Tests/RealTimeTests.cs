@@ -28,7 +28,11 @@ namespace CaldeBex.Tests
         {
             string bin = Path.GetDirectoryName(new Uri(typeof(MainWindow).Assembly.CodeBase).LocalPath);
             foreach (string library in Directory.GetFiles(bin, "lib*.so"))
-                File.Copy(library, Path.Combine(Ui.Dir, Path.GetFileName(library)), true);
+            {
+                string copy = Path.Combine(Ui.Dir, Path.GetFileName(library));
+                if (!File.Exists(copy))
+                    File.Copy(library, copy);
+            }
         }
 
         public RealTimeTests()
@@ -69,11 +73,12 @@ namespace CaldeBex.Tests
             setup.chan2MAX.Value = 100;
             RealTimeWin live = ShowLiveView();
 
-            // A high alarm at 40 on the first bar, its other two levels off.
+            // The first bar's alarms: low "<=" 60, medium off, high ">=" 40.
             Ui.Get<MenuItem>(w, "attAlrContextMenu").PerformClick();
             BarGraph bars = live.barGraph1;
             Ui.Get<ComboBox>(bars, "channelName").Text = bars.name[0];
-            Ui.Get<ComboBox>(bars, "lowAlarmType").Text = "(OFF)";
+            Ui.Get<ComboBox>(bars, "lowAlarmType").Text = "<=";
+            Ui.Get<NumericUpDown>(bars, "lowAlarmValue").Value = 60;
             Ui.Get<ComboBox>(bars, "mediumAlarmType").Text = "(OFF)";
             Ui.Get<ComboBox>(bars, "highAlarmType").Text = ">=";
             Ui.Get<NumericUpDown>(bars, "highAlarmValue").Value = 40;
@@ -100,7 +105,7 @@ namespace CaldeBex.Tests
             Assert.Contains("ALARM Activated - Name = Channel 2, Value = 0.", console.ToString());
             Assert.DoesNotContain("Name = Channel 0", console.ToString());
             RTAlarm[] barAlarms = Ui.Get<List<RTAlarm>>(Ui.Get<RTProcessVar[]>(bars, "ChanDat")[0], "alarms").ToArray();
-            Assert.Equal(new[] { false, false, true }, barAlarms.Select(a => a.AlarmState));
+            Assert.Equal(new[] { true, false, true }, barAlarms.Select(a => a.AlarmState));
             Assert.Equal(Color.Red, barAlarms[2].AlarmSymbolColor);
 
             Ui.Run(live.start_stopButton_Bargraph.PerformClick);
