@@ -674,7 +674,7 @@ namespace CaldeBex
                 }
                 else if (fileString2 != "No Parameter File Used By Data Built for New Paneling")
                 {
-                    newPanelParTextBox.Text = "No Parameter File Used By Data Built for New Paneling";
+                    newPanelParTextBox.Text = "No Parameter File";
                 }
 
                 realTime.barGraph1.startTimeStampString = fileReader3.ReadString();
@@ -837,8 +837,9 @@ namespace CaldeBex
             }
             // Any real path in the text box forces the settings file to be loaded, even if its
             // dialog was not confirmed. A file picked with the parameter button shows only its
-            // name there, so its dialog keeps the full path.
-            if (usingParFileFromData == 0 && newPanelParTextBox.Text != "No Parameter File Used By Data Built for New Paneling" && newPanelParTextBox.Text != "")
+            // name there, so its dialog keeps the full path; "No Parameter File" (set above when
+            // the recording names no settings file that exists) is no path.
+            if (usingParFileFromData == 0 && newPanelParTextBox.Text != "No Parameter File Used By Data Built for New Paneling" && newPanelParTextBox.Text != "No Parameter File" && newPanelParTextBox.Text != "")
             {
                 openDlg1.FileName = newPanelParTextBox.Text;
                 defaultPar = 1;

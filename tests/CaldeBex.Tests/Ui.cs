@@ -32,6 +32,13 @@ namespace CaldeBex.Tests
             get { return Path.GetDirectoryName(typeof(MainWindow).Assembly.Location); }
         }
 
+        static Ui()
+        {
+            // Mono's file dialogs fall back to the desktop folder when their start folder is
+            // missing (the program's data folder is named by a hidden string).
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+        }
+
         /// <summary>Builds and shows the main window as Program.Main does.</summary>
         public static MainWindow Start()
         {
