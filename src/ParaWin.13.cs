@@ -20,7 +20,7 @@ namespace CaldeBex
 			// in a two-digit index from 00 to 07; an index with no matching case still updates the
 			// limit array but no control.
 			string StringID = name.Substring (name.Length - 2, 2);
-			// Characters 7 to 9 of the name decide the limit type; anything other than "MIN" is
+			// Characters 7 to 9 of the name decide the limit type; anything other than "Min" is
 			// taken as a maximum.
 			string MaxOrMin = name.Substring (7, 3);
 			int	int32Val;
@@ -36,7 +36,7 @@ namespace CaldeBex
 					return;
 				}
 
-				if (MaxOrMin == "MIN")
+				if (MaxOrMin == "Min")
 				{
 					// TryParse accepts any Int32, but Convert.ToInt16 throws OverflowException for
 					// values outside -32768 to 32767, so a large integer passes the check and
