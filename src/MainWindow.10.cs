@@ -162,6 +162,7 @@ namespace CaldeBex
                                 case "6":
                                 case "7":
                                 case "8":
+                                case "@":
                                     // Digit strings take the current aVar as an operand, so
                                     // setAVar must be called with the wanted value before getMath.
                                     if (needSecondValue == 0)

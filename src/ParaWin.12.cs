@@ -13,7 +13,7 @@ public partial class ParaWin : System.Windows.Forms.Form
       int j;
       // When the equation ends on a PIE or AVAR entry, the equation is committed for the selected
       // channel and both flags are cleared. That way a second press does not commit it again.
-      if (isPIE == 1 || isAVAR == 1)
+      if ((isPIE == 1 || isAVAR == 1) && addUSED + subUSED + mulUSED + divUSED + modUSED == 0)
       {
          isPIE = 0;
          isAVAR = 0;

@@ -96,7 +96,7 @@ namespace CaldeBex
 				Writer.Write(count[0]);
 				Writer.Write(chan0Math.Text);
 				Writer.Write(math0Name.Text);
-				// holder collects the dequeued tokens but is not written or returned here.
+				// holder collects the dequeued tokens, which are put back after writing.
 				object[] holder = new object[count[0]];
 				for (int i = 0; i < count[0]; ++i)
 				{
@@ -109,14 +109,12 @@ namespace CaldeBex
 						objectHolder = (object)mathQueueEquation[0].Dequeue();
 						holder[i] = objectHolder;
 						// Each token is written as an int tag followed by its value. Tag 0 is
-						// followed by a string for an operator, bracket or function name from this
-						// list. Tag 1 is followed by a double for anything else. Any token not in
-						// the list must be a boxed double, or the cast throws. For example, the
-						// tokens "2", "+", "x" would fail if "x" were stored as a string.
+						// followed by a string (an operator, or the keypad's "@" and "#"), tag 1 by
+						// a double for a number.
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							// stringOrDouble is written with its declared type, so a reader must
 							// use the matching Read method for the tag.
@@ -133,10 +131,9 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[0].GetEnumerator();
 				}
-				// The queue is always empty here already, because count items were dequeued.
-				// Saving therefore consumes the equation, and a second save writes a count of zero
-				// unless the queue is rebuilt.
-				mathQueueEquation[0].Clear();
+				// The queue is empty here, because count items were dequeued; the equation goes back
+				// in so that it outlives the save.
+				foreach (object token in holder) mathQueueEquation[0].Enqueue(token);
 
 				// channel 1
 				Writer.Write(chan1CkBx.Checked);
@@ -162,11 +159,9 @@ namespace CaldeBex
 				Writer.Write(isMath[1]);
 				Writer.Write(math1CkBx.Checked);
 				Writer.Write(chSelect1.Text);
-				// The fallback colour here is math0Color rather than math1Color. Keep this in mind
-				// before assuming each block reads its own button.
 				if ((color[9].ToString()) == "Color [White]")
 				{
-					color[9] = math0Color.BackColor;
+					color[9] = math1Color.BackColor;
 					Writer.Write(color[9].ToArgb());
 				}
 				else
@@ -191,7 +186,7 @@ namespace CaldeBex
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							stringOrDouble = 0;
 							Writer.Write(stringOrDouble);
@@ -206,7 +201,7 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[1].GetEnumerator();
 				}
-				mathQueueEquation[1].Clear();
+				foreach (object token in holder) mathQueueEquation[1].Enqueue(token);
 
 				// channel 2
 				Writer.Write(chan2CkBx.Checked);
@@ -259,7 +254,7 @@ namespace CaldeBex
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							stringOrDouble = 0;
 							Writer.Write(stringOrDouble);
@@ -274,7 +269,7 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[2].GetEnumerator();
 				}
-				mathQueueEquation[2].Clear();
+				foreach (object token in holder) mathQueueEquation[2].Enqueue(token);
 
 				// channel 3
 				Writer.Write(chan3CkBx.Checked);
@@ -327,7 +322,7 @@ namespace CaldeBex
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							stringOrDouble = 0;
 							Writer.Write(stringOrDouble);
@@ -342,7 +337,7 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[3].GetEnumerator();
 				}
-				mathQueueEquation[3].Clear();
+				foreach (object token in holder) mathQueueEquation[3].Enqueue(token);
 
 				// channel 4
 				Writer.Write(chan4CkBx.Checked);
@@ -395,7 +390,7 @@ namespace CaldeBex
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							stringOrDouble = 0;
 							Writer.Write(stringOrDouble);
@@ -410,7 +405,7 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[4].GetEnumerator();
 				}
-				mathQueueEquation[4].Clear();
+				foreach (object token in holder) mathQueueEquation[4].Enqueue(token);
 
 				// channel 5
 				Writer.Write(chan5CkBx.Checked);
@@ -463,7 +458,7 @@ namespace CaldeBex
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							stringOrDouble = 0;
 							Writer.Write(stringOrDouble);
@@ -478,7 +473,7 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[5].GetEnumerator();
 				}
-				mathQueueEquation[5].Clear();
+				foreach (object token in holder) mathQueueEquation[5].Enqueue(token);
 
 				// channel 6
 				Writer.Write(chan6CkBx.Checked);
@@ -504,10 +499,9 @@ namespace CaldeBex
 				Writer.Write(isMath[6]);
 				Writer.Write(math6CkBx.Checked);
 				Writer.Write(chSelect6.Text);
-				// This fallback reads math3Color, as does the one for color[15].
 				if ((color[14].ToString()) == "Color [White]")
 				{
-					color[14] = math3Color.BackColor;
+					color[14] = math6Color.BackColor;
 					Writer.Write(color[14].ToArgb());
 				}
 				else
@@ -532,7 +526,7 @@ namespace CaldeBex
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							stringOrDouble = 0;
 							Writer.Write(stringOrDouble);
@@ -547,7 +541,7 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[6].GetEnumerator();
 				}
-				mathQueueEquation[6].Clear();
+				foreach (object token in holder) mathQueueEquation[6].Enqueue(token);
 
 				// channel 7
 				Writer.Write(chan7CkBx.Checked);
@@ -575,7 +569,7 @@ namespace CaldeBex
 				Writer.Write(chSelect7.Text);
 				if ((color[15].ToString()) == "Color [White]")
 				{
-					color[15] = math3Color.BackColor;
+					color[15] = math7Color.BackColor;
 					Writer.Write(color[15].ToArgb());
 				}
 				else
@@ -600,7 +594,7 @@ namespace CaldeBex
 						if (objectHolder.ToString() == "+" || objectHolder.ToString() == "-" || objectHolder.ToString() == "*" ||
 							objectHolder.ToString() == "/" || objectHolder.ToString() == "^" || objectHolder.ToString() == "(" ||
 							objectHolder.ToString() == " ( " || objectHolder.ToString() == ")" || objectHolder.ToString() == "SQRT" ||
-							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos")
+							objectHolder.ToString() == "LN" || objectHolder.ToString() == "LOG" || objectHolder.ToString() == "cos" || objectHolder is string)
 						{
 							stringOrDouble = 0;
 							Writer.Write(stringOrDouble);
@@ -615,7 +609,7 @@ namespace CaldeBex
 					}
 					mathEquationEN = mathQueueEquation[7].GetEnumerator();
 				}
-				mathQueueEquation[7].Clear();
+				foreach (object token in holder) mathQueueEquation[7].Enqueue(token);
 
 				// Closing the writer also closes the underlying stream, which flushes the file to
 				// disk.

@@ -701,6 +701,7 @@ namespace CaldeBex
 			}				
             
 			equationLabel.Text = label;				
+			addUSED = 1;
 		}
 	}//						END OF CLASS
 }//						END OF NAMESPACE

@@ -124,10 +124,10 @@ namespace CaldeBex
 		private int Chan;
 		
 		/// <summary>
-		/// This holds sixteen colour slots for eight channels. All entries start as the default
-		/// Color until assigned.
+		/// This holds sixteen colour slots for eight channels. All entries start White, which the
+		/// parameter save takes as no colour picked, until assigned.
 		/// </summary>
-		private System.Drawing.Color[] color = new System.Drawing.Color[16];
+		private System.Drawing.Color[] color = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(System.Drawing.Color.White, 16));
 		/// <summary>
 		/// There is one raw A/D limit per channel, indexed 0 to 7. As ushort, each stays in 0 to
 		/// 65535 and cannot go negative.
