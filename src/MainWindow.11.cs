@@ -18,6 +18,8 @@ namespace CaldeBex
             realTime.MdiParent = this;
             analysisWin.MdiParent = this;
             reportWin.MdiParent = this;
+            // The parameter window reads the board for its calibration tab, as File > Open sets it up.
+            paraWindow.setUpPara();
             // A quick pick that has never been saved has no file yet and keeps its default name.
             foreach (Action loadQuickPick in new Action[] { loadQuickPick1, loadQuickPick2, loadQuickPick3, loadQuickPick4 })
             {

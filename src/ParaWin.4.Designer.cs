@@ -500,7 +500,7 @@ namespace CaldeBex
             this.ADLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.paraSaveFile.DefaultExt = string.Concat(ECo8dAxFuP8Y8VDWW5.m.Ygi2Fh0hm(133868));
             this.paraSaveFile.InitialDirectory = string.Concat(ECo8dAxFuP8Y8VDWW5.m.Ygi2Fh0hm(133878));
-            this.timer1.Interval = 100000000;
+            this.timer1.Interval = 100;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             this.mathErrorTimer.Tick += new System.EventHandler(this.mathErrorTimer_Tick);
             this.parMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
