@@ -42,6 +42,8 @@ namespace CaldeBex.Tests
         /// <summary>Builds and shows the main window as Program.Main does.</summary>
         public static MainWindow Start()
         {
+            // A start in a fresh process: the program-wide state begins at its defaults.
+            typeof(TormeTra).TypeInitializer.Invoke(null, null);
             MainWindow w = null;
             Run(() => { w = new MainWindow(); w.Show(); });
             Application.DoEvents();
