@@ -313,9 +313,8 @@ namespace CaldeBex
         public void SendString(string message)
         {
             serialPort1.WriteLine(message + Environment.NewLine);
-            // Clear in/out buffers:
+            // Clear the in buffer (discarding the out buffer would drop the message not yet sent):
             serialPort1.DiscardInBuffer();
-            serialPort1.DiscardOutBuffer();
         }
         /// <summary>
         /// The pause gives the adapter time to act on the command before anything else is sent.

@@ -597,9 +597,8 @@ namespace CaldeBex
 				}
 			}
 			comboBoxBaudRate.SelectedIndex = TormeTra.ConnectionParameter2;
-			// The baud rate is parsed from the text of the combo item, so each item must be a
-			// plain integer.
-			TormeTra.SerialPortBaudRate = Convert.ToInt32(comboBoxBaudRate.Items[TormeTra.ConnectionParameter2].ToString());
+			// The baud rate is read from the text of the combo item, in thousands ("115.2k baud").
+			TormeTra.SerialPortBaudRate = Convert.ToInt32(Convert.ToDouble(comboBoxBaudRate.Items[TormeTra.ConnectionParameter2].ToString().Split('k')[0], System.Globalization.CultureInfo.InvariantCulture) * 1000);
 			((MainWindow)MdiParent).serialPort1.BaudRate = TormeTra.SerialPortBaudRate;
 			switch (TormeTra.AcquisitionMethod)
 			{

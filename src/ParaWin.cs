@@ -439,8 +439,8 @@ namespace CaldeBex
 		private int[] count = new int[8];
 		
 		private EventArgs evt = new System.EventArgs();
-		// create array of PIDInformation structs
-		private PIDInformation[] PIDlist = new PIDInformation[80];
+		// create array of PIDInformation structs, one slot for each PID byte
+		private PIDInformation[] PIDlist = new PIDInformation[256];
 		
 		private System.Drawing.Color x = default(System.Drawing.Color);
 		private System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, 0, 0);
