@@ -37,10 +37,10 @@ namespace CaldeBex
         /// </summary>
         private void DTCTableDisplay_Load(object sender, EventArgs e)
         {
-            // Plain string concatenation, so InstallDirectory must end with a separator: "D:\App\"
-            // gives "D:\App\Graphs/table.htm". This runs once on Load, so the page shows the file
-            // as it was when the window opened. It overrides the designer's empty Url.
-            webBrowserDTCDisplay.Navigate(TormeTra.InstallDirectory + "Graphs/table.htm");
+            // InstallDirectory has no separator at its end: "D:\App" gives "D:\App/Graphs/table.htm".
+            // This runs once on Load, so the page shows the file as it was when the window opened.
+            // It overrides the designer's empty Url.
+            webBrowserDTCDisplay.Navigate(TormeTra.InstallDirectory + "/Graphs/table.htm");
         }
 
         /// <summary>

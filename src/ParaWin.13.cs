@@ -313,7 +313,7 @@ namespace CaldeBex
 			string[] DTCDescription = new string[3];
             
 			string name = ((Button)sender).Name;
-			if (name == "buttonReadPendingCodes")
+			if (name == "buttonPendingCodes")
 			{
 				IsOn = 1;
 				TormeTra.PendingDTC = true;
@@ -350,10 +350,10 @@ namespace CaldeBex
 							((MainWindow)MdiParent).SendString("AT S0\r");
 						    Thread.Sleep (200);// Sleep may be required after set commands
 							((MainWindow)MdiParent).serialPort1.DiscardInBuffer();
-							((MainWindow)MdiParent).SendString ("AT DP\r");
+							((MainWindow)MdiParent).SendString ("AT DPN\r");
 						    Thread.Sleep (200);
 							string s = ((MainWindow)MdiParent).serialPort1.ReadLine();
-							// The second character of the "AT DP" reply is taken as the protocol
+							// The second character of the "AT DPN" reply is taken as the protocol
 							// number and also indexes the combo-box conversion table; an
 							// unexpected reply throws and is reported as a port error.
 							TormeTra.ElmProtocol = Convert.ToInt32(s.Substring(1,1));

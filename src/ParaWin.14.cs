@@ -90,10 +90,10 @@ namespace CaldeBex
                                 ((MainWindow) MdiParent).SendString("AT H1"); //Turn ON DLC (Data Link Counter) to Verify Receieved Byte Count
                                 Thread.Sleep(200);
                                 ((MainWindow) MdiParent).serialPort1.DiscardInBuffer(); //Flush the input buffer
-                                ((MainWindow) MdiParent).SendString("AT DP"); //Detect Protocol
+                                ((MainWindow) MdiParent).SendString("AT DPN"); //Detect Protocol
                                 Thread.Sleep(200);
                                 strVal = ((MainWindow) MdiParent).serialPort1.ReadLine();
-                                // The second character of the AT DP reply is read as the protocol
+                                // The second character of the AT DPN reply is read as the protocol
                                 // digit. This assumes the reply starts with one leading character,
                                 // such as an 'A' for automatic. A reply shorter than two
                                 // characters throws, and the catch below reports it as a
@@ -124,9 +124,8 @@ namespace CaldeBex
                             // fixed delay, not a serial read timeout.
                             int MilliSecondTimeout = 400;
                             Thread.Sleep(500);
-                            ((MainWindow) MdiParent).serialPort1.WriteLine("0902" + System.Environment.NewLine);
+                            ((MainWindow) MdiParent).serialPort1.WriteLine("0100" + System.Environment.NewLine);
                             ((MainWindow) MdiParent).serialPort1.DiscardInBuffer();
-                            ((MainWindow) MdiParent).serialPort1.DiscardOutBuffer();
                             //ELM will take a long time to determine protocol when on SAE_J1850_ALT (5) or ISO_14230-4_FAST_ADDR (4)
                             if ((TormeTra.ElmProtocol >= 3) && (TormeTra.ElmProtocol <= 5))
                             {
@@ -139,7 +138,7 @@ namespace CaldeBex
                             {
                                 Thread.Sleep(1000);
                             }
-                            //Receipt of Mode 2 Supported PIDs response verifies connection as a valid
+                            //Receipt of Mode 1 Supported PIDs response verifies connection as a valid
                             strVal = ((MainWindow) MdiParent).serialPort1.ReadLine();
                             // Six header characters and two trailing characters are cut off, then
                             // all whitespace is removed. A reply shorter than eight characters
@@ -254,7 +253,6 @@ namespace CaldeBex
                                 bool bAddItem = true;
                                 ((MainWindow) MdiParent).serialPort1.WriteLine(strCommand + System.Environment.NewLine);
                                 ((MainWindow) MdiParent).serialPort1.DiscardInBuffer();
-                                ((MainWindow) MdiParent).serialPort1.DiscardOutBuffer();
                                 // The reply is read after the fixed delay. DiscardInBuffer was
                                 // called right after the write, so an answer that arrives before
                                 // the discard is lost.

@@ -44,7 +44,7 @@ namespace CaldeBex
                             ((MainWindow)MdiParent).SendString("ATDPN");
                             System.Threading.Thread.Sleep(200);
                             ((MainWindow)MdiParent).serialPort1.DiscardInBuffer();
-                            ((MainWindow)MdiParent).SendString("ATSP0");
+                            ((MainWindow)MdiParent).SendString("ATDPN");
                             System.Threading.Thread.Sleep(200);
                             RXdata = ((MainWindow)MdiParent).serialPort1.ReadLine();
                             // Takes the second character of the reply as the protocol digit. A
@@ -67,9 +67,8 @@ namespace CaldeBex
                         }
                     }
 
-                    ((MainWindow)MdiParent).SendString("01012F");
+                    ((MainWindow)MdiParent).SendString("0101");
                     ((MainWindow)MdiParent).serialPort1.DiscardInBuffer();
-                    ((MainWindow)MdiParent).serialPort1.DiscardOutBuffer();
                     // Protocols 3 to 5 get a four-second wait before reading, and all others get
                     // one second. ELMReadChannelDelay is added on top of either.
                     if ((TormeTra.ElmProtocol >= 3) && (TormeTra.ElmProtocol <= 5))
@@ -174,7 +173,7 @@ namespace CaldeBex
                             ((MainWindow)MdiParent).SendString("ATDPN");
                             System.Threading.Thread.Sleep(200);
                             ((MainWindow)MdiParent).serialPort1.DiscardInBuffer();
-                            ((MainWindow)MdiParent).SendString("ATSP0");
+                            ((MainWindow)MdiParent).SendString("ATDPN");
                             System.Threading.Thread.Sleep(200);
                             RXdata = ((MainWindow)MdiParent).serialPort1.ReadLine();
                             TormeTra.ElmProtocol = System.Convert.ToInt32(RXdata.Substring(1, 1));
@@ -191,7 +190,7 @@ namespace CaldeBex
                             return;
                         }
                     }
-                    ((MainWindow)MdiParent).SendString("0202");
+                    ((MainWindow)MdiParent).SendString("0200");
                     // Here only protocols 3 and 5 get the longer wait of three seconds, and
                     // protocol 4 gets one second.
                     if ((TormeTra.ElmProtocol == 3) || (TormeTra.ElmProtocol == 5))
@@ -245,7 +244,7 @@ namespace CaldeBex
                     // 1. If the mask had no bits set, l is 0 and the loop does nothing.
                     for (int i = 1; (i < l); i++)
                     {
-                        var ffParameter = "01" + PIDint[i];
+                        var ffParameter = "02" + PIDint[i];
                         ((MainWindow)MdiParent).ReadELMChannel(ffParameter, ref value, TormeTra.English);
                         System.Threading.Thread.Sleep(TormeTra.ELMDelayBetweenChannelReads);
                         // The value is rounded to a 16-bit integer. Readings beyond ±32767 throw
@@ -253,7 +252,7 @@ namespace CaldeBex
                         FFValueString[i] = System.Convert.ToInt16(value).ToString();
                     }
                     //Get DTC
-                    ((MainWindow)MdiParent).SendString("020202");
+                    ((MainWindow)MdiParent).SendString("020200");
                     System.Threading.Thread.Sleep(TormeTra.ELMReadChannelDelay);
                     try
                     {

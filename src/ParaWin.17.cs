@@ -81,7 +81,7 @@ namespace CaldeBex
                             ((MainWindow)this.MdiParent).SendString("09 02");
                             System.Threading.Thread.Sleep(200);
                             ((MainWindow)this.MdiParent).serialPort1.DiscardInBuffer();
-                            ((MainWindow)this.MdiParent).SendString("at3");
+                            ((MainWindow)this.MdiParent).SendString("atdpn");
                             System.Threading.Thread.Sleep(200);
                             // The reply carries the protocol number as its second character. It is
                             // used as an index into ElmToProtocolComboBoxConversion, so the digit
@@ -104,9 +104,8 @@ namespace CaldeBex
                     }
 
                     Thread.Sleep(500);
-                    ((MainWindow)this.MdiParent).SendString("0902");  // VIN for Ford
+                    ((MainWindow)this.MdiParent).SendString("0103");  // fuel system status
                     ((MainWindow)this.MdiParent).serialPort1.DiscardInBuffer();
-                    ((MainWindow)this.MdiParent).serialPort1.DiscardOutBuffer();
 
                     // ELM protocols 3 to 5 are the ISO 9141 / KWP family, which answer more
                     // slowly, so the wait is 4 s instead of 1 s.
@@ -126,8 +125,8 @@ namespace CaldeBex
                         // non-alphanumeric character. For example, "41 03 02 00 >" becomes "0200",
                         // and the first two pairs are taken as the two fuel system bytes.
                         temp_text = System.Text.RegularExpressions.Regex.Replace(temp_text.Substring(6, temp_text.Length - 8), "[^0-9a-zA-Z]", "");
-                        TormeTra.DataValue[0] = Convert.ToByte(temp_text.Substring(0, 2));  // fueling status bitmap
-                        TormeTra.DataValue[1] = Convert.ToByte(temp_text.Substring(2, 2));  // loop
+                        TormeTra.DataValue[0] = Convert.ToByte(temp_text.Substring(0, 2), 16);  // fueling status bitmap
+                        TormeTra.DataValue[1] = Convert.ToByte(temp_text.Substring(2, 2), 16);  // loop
                     }
                     catch (Exception ee)
                     {
@@ -136,8 +135,8 @@ namespace CaldeBex
                         return;
                     }
 
-                    TormeTra.DataValue[0] = Convert.ToByte(temp_text.Substring(0, 2));  // fueling status bitmap
-                    TormeTra.DataValue[1] = Convert.ToByte(temp_text.Substring(2, 2));  // loop 
+                    TormeTra.DataValue[0] = Convert.ToByte(temp_text.Substring(0, 2), 16);  // fueling status bitmap
+                    TormeTra.DataValue[1] = Convert.ToByte(temp_text.Substring(2, 2), 16);  // loop 
 
                     // Turns each fuel system status byte into text. Only the single-bit values
                     // listed are mapped; any other value, such as 0x03, leaves that entry null.
@@ -175,7 +174,7 @@ namespace CaldeBex
                     // Read fueling status
 
                     Thread.Sleep(TormeTra.ELMReadChannelDelay);
-                    ((MainWindow)this.MdiParent).SendString("011D");
+                    ((MainWindow)this.MdiParent).SendString("0100");
 
                     // Double delay gives the adapter time to return the reply to 011D before the
                     // line is read.
@@ -192,9 +191,9 @@ namespace CaldeBex
                     }
 
                     temp_text = System.Text.RegularExpressions.Regex.Replace(temp_text.Substring(6, temp_text.Length - 8), "[^0-9a-zA-Z]", "");
-                    // Parsed as hexadecimal, so "28" gives 0x28, which has both the 0x20 and the
-                    // 0x08 bits set.
-                    response = Convert.ToByte(temp_text.Substring(0, 2), 16);
+                    // Bytes C and D of the supported-PID bitmap: 0x20 of C is PID 13 (sensors in two
+                    // banks) and 0x08 of D is PID 1D (sensors in four banks).
+                    response = (byte)((Convert.ToByte(temp_text.Substring(4, 2), 16) & 0x20) | (Convert.ToByte(temp_text.Substring(6, 2), 16) & 0x08));
 
                     // The 0x20 bit is tested first and wins when both bits are set. It selects
                     // test id 0x13 and marks the layout in banks[0]. If neither bit is set, tid
@@ -230,7 +229,7 @@ namespace CaldeBex
                     // Read bank mask
 
                     Thread.Sleep(TormeTra.ELMReadChannelDelay);
-                    ((MainWindow)this.MdiParent).SendString("06" + tid.ToString("X2"));
+                    ((MainWindow)this.MdiParent).SendString("01" + tid.ToString("X2"));
 
                     Thread.Sleep(TormeTra.ELMReadChannelDelay);
                     try
@@ -301,7 +300,7 @@ namespace CaldeBex
                                 a1 = i;
 
                                 Thread.Sleep(TormeTra.ELMReadChannelDelay);
-                                ((MainWindow)this.MdiParent).SendString("05" + j.ToString("X2") + i.ToString("X1"));
+                                ((MainWindow)this.MdiParent).SendString("05" + j.ToString("X2") + i.ToString("X2"));
 
                                 // Double delay before reading, matching the other data requests.
                                 Thread.Sleep(TormeTra.ELMReadChannelDelay * 2);

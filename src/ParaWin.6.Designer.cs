@@ -153,7 +153,7 @@ namespace CaldeBex
                             ((MainWindow)MdiParent).SendString(String.Format("ATDP" + "\r"));
                             System.Threading.Thread.Sleep(200);
                             ((MainWindow)MdiParent).serialPort1.DiscardInBuffer();
-                            ((MainWindow)MdiParent).SendString(String.Format("2009 02" + "\r"));
+                            ((MainWindow)MdiParent).SendString(String.Format("ATDPN" + "\r"));
                             System.Threading.Thread.Sleep(200);
                             dat = ((MainWindow)MdiParent).serialPort1.ReadLine();
                             TormeTra.ElmProtocol = Convert.ToInt32(dat.Substring(1, 1));
@@ -170,7 +170,7 @@ namespace CaldeBex
                         }
                     }
                     vinBytes.Length = 0;
-                    ((MainWindow)MdiParent).serialPort1.WriteLine("2009 02\r" + Environment.NewLine);
+                    ((MainWindow)MdiParent).serialPort1.WriteLine("0902\r" + Environment.NewLine);
                     System.Threading.Thread.Sleep(145);
                     string[] lineData = new string[5];
                     int count = 0;
@@ -191,7 +191,7 @@ namespace CaldeBex
 
                         lineData[count] = dat;
 
-                        if (lineData[count] == "NO DATA" || lineData[count] == "CAN ERROR")
+                        if (lineData[count] == "NO DATA\r" || lineData[count] == "CAN ERROR\r")
                         {
                             this.textBoxVIN.Text = "Error with query \n please try again";
                             Cursor = Cursors.Default;
@@ -285,7 +285,7 @@ namespace CaldeBex
         {
             string name = ((Button)sender).Name;
 
-            if (name == "btnCreateReportPending")
+            if (name == "buttonPendingDTCreport")
             {
                 TormeTra.PendingDTC = true;
                 if (!TormeTra.PendingDTCRead)
