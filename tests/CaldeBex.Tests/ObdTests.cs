@@ -201,10 +201,11 @@ namespace CaldeBex.Tests
         public void FreezeFrameShowsItsCodeAndPids()
         {
             Open("ffdtc P0133", "ff 05 7B", "ff 0D 32");
+            TormeTra.English = false;
             var rows = new List<string>();
             Click("buttonFreezeFrame", Report<FreezeFrame>(rows));
             // The values come through MainWindow.ReadELMChannel, whose PID names are hidden strings.
-            Assert.Equal(new[] { "VIN: ", "02 DTC P0133 ", "05 Engine Coolant Temperature 0 F", "0D Vehicle Speed 0 mph" }, rows);
+            Assert.Equal(new[] { "VIN: ", "02 DTC P0133 ", "05 Engine Coolant Temperature 0 C", "0D Vehicle Speed 0 km/h" }, rows);
         }
 
         [Fact]
