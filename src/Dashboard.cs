@@ -254,14 +254,14 @@ namespace CaldeBex
                         SendString("AT CAF0");
                         Thread.Sleep(200);
                         // Clears replies to the setup commands that arrived during the waits, so
-                        // ReadLine returns the AT DP reply.
+                        // ReadLine returns the AT DPN reply.
                         serialPort1.DiscardInBuffer();
-                        SendString("AT DP");
+                        SendString("AT DPN");
                         Thread.Sleep(200);
                         // ReadTimeout is 2000 ms, so a missing line ending throws TimeoutException
                         // into the catch below.
                         bstrReadTrim = serialPort1.ReadLine();
-                        // Only the second character of the AT DP reply is used as the protocol
+                        // Only the second character of the AT DPN reply is used as the protocol
                         // digit. If that character is not a digit, the conversion throws. The
                         // catch below then reports it and returns before Connected is set.
                         TormeTra.ElmProtocol = Convert.ToInt32(((bstrReadTrim).Substring(1, 1)));
@@ -392,7 +392,7 @@ namespace CaldeBex
                 OT1Input = null;
                 if (TormeTra.AcquisitionMethod == 1)
                 {
-                    SendString("0141");
+                    SendString("0100");
 
                     Thread.Sleep(945);
                     try
@@ -406,11 +406,11 @@ namespace CaldeBex
                         this.Cursor = Cursors.Default;
                         return;
                     }
-                    // The first two hex pairs of the trimmed reply become cResponse1[1] and
-                    // cResponse1[2]; for example, "BE1F" gives 0xBE and 0x1F. The other entries
-                    // keep zero on this path.
+                    // The first three hex pairs of the trimmed reply become cResponse1[1] to
+                    // cResponse1[3]; for example, "BE1FA8" gives 0xBE, 0x1F and 0xA8.
                     cResponse1[1] = Convert.ToByte(((OT1Input).Substring(0, 2)), 16);
                     cResponse1[2] = Convert.ToByte(((OT1Input).Substring(2, 2)), 16);
+                    cResponse1[3] = Convert.ToByte(((OT1Input).Substring(4, 2)), 16);
                 }
                 else if (TormeTra.AcquisitionMethod == 2)
                 {
@@ -519,8 +519,8 @@ namespace CaldeBex
                 // Gauge support comes from a bitmap of supported PIDs 01 to 20. cResponse1[1]
                 // holds its first byte and cResponse1[2] its second. In the first byte 0x80 is PID
                 // 01, so 0x08 is PID 05, coolant temperature. In the second byte 0x80 is PID 09,
-                // so 0x20, 0x10, 0x08 and 0x02 are PIDs 0B, 0C, 0D and 0F. These are the PIDs the
-                // timer requests for gauges 2, 0, 1 and 5.
+                // so 0x20, 0x10, 0x08 and 0x02 are PIDs 0B, 0C, 0D and 0F; in the third, cResponse1[3],
+                // 0x80 is PID 11. These are the PIDs the timer requests for gauges 2, 0, 1, 5 and 4.
                 if ((cResponse1[2] & 0x10) == 0x10)
                 {
                     TormeTra.DashGaugeValid[0] = true;
@@ -553,7 +553,7 @@ namespace CaldeBex
                 {
                     TormeTra.DashGaugeValid[3] = false;
                 }
-                if ((cResponse1[3] & 0x08) == 0x08)
+                if ((cResponse1[3] & 0x80) == 0x80)
                 {
                     TormeTra.DashGaugeValid[4] = true;
                 }
@@ -770,9 +770,8 @@ namespace CaldeBex
             serialPort1.WriteLine(message + Environment.NewLine);
             // clean up
             serialPort1.DiscardInBuffer();
-            // Both buffers are cleared right after the write. Anything received before this call
-            // is gone, and a ReadLine afterwards sees only what arrives later.
-            serialPort1.DiscardOutBuffer();
+            // Anything received before this call is gone, and a ReadLine afterwards sees only
+            // what arrives later.
 
         }
         /////////////////////////////////////////////////////////////////////////////////////

@@ -1562,8 +1562,6 @@ namespace CaldeBex
             serialPort1.WriteLine(message + Environment.NewLine);
             //empties the incoming buffer queue
             serialPort1.DiscardInBuffer();
-            //empties the outgoing buffer queue
-            serialPort1.DiscardOutBuffer();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1585,8 +1583,8 @@ namespace CaldeBex
             {
                 bufferX = serialPort1.ReadLine();
 				//have to remove the XX XX response from ELM that preceeds any valid received PID
-                //eg the following PID response 41 0C 25 C5 Cr CAN 11 BIT 7E8 using 18F4580 becomes 25 C5 after LineFeed and ProperCase are removed
-                bufferX = System.Text.RegularExpressions.Regex.Replace((bufferX.Substring(6, bufferX.Length - 8)), @"[\p{P}\p{Zl}\p{Zp}]", "");
+                //eg the following PID response 41 0C 25 C5 Cr CAN 11 BIT 7E8 using 18F4580 becomes 25C5 after LineFeed and ProperCase are removed
+                bufferX = System.Text.RegularExpressions.Regex.Replace((bufferX.Substring(6, bufferX.Length - 8)), @"[\p{P}\p{Z}]", "");
                 // j holds every returned data byte joined into one integer. For example, a
                 // two-byte reply of 0x1A 0xF8 gives j = 6904, and 6904 / 4.0 = 1726 in the
                 // engine-speed case.
@@ -1641,8 +1639,7 @@ namespace CaldeBex
                 if (pidLookup == null)
                 {
                     // The table is built once, on first use, and is shared by every window because
-                    // the field is static. The keys longer than two characters can never match,
-                    // because the lookup key is always two characters taken from the request.
+                    // the field is static. Each key is a mode 01 PID in hex, as the request carries it.
                     Dictionary<string, int> dictionary = new Dictionary<string, int>(61);
                     dictionary.Add("04", 0);
                     dictionary.Add("05", 1);
@@ -1650,61 +1647,61 @@ namespace CaldeBex
                     dictionary.Add("07", 3);
                     dictionary.Add("08", 4);
                     dictionary.Add("09", 5);
-                    dictionary.Add("10", 6);
-                    dictionary.Add("11", 7);
-                    dictionary.Add("13", 8);
-                    dictionary.Add("14", 9);
-                    dictionary.Add("0C", 10);
-                    dictionary.Add("0D", 11);
-                    dictionary.Add("1F", 12);
-                    dictionary.Add("21", 13);
-                    dictionary.Add("5E", 14);
-                    dictionary.Add("23", 15);
-                    dictionary.Add("47", 16);
-                    dictionary.Add("49", 17);
-                    dictionary.Add("2C", 18);
-                    dictionary.Add("2D", 19);
-                    dictionary.Add("2F", 20);
-                    dictionary.Add("30", 21);
-                    dictionary.Add("31", 22);
-                    dictionary.Add("33", 23);
-                    dictionary.Add("0000010C", 24);
-                    dictionary.Add("0000010D", 25);
-                    dictionary.Add("0000010F", 26);
-                    dictionary.Add("000001A3", 27);
-                    dictionary.Add("000001A4", 28);
-                    dictionary.Add("00000113", 29);
-                    dictionary.Add("00000111", 30);
-                    dictionary.Add("00000117", 31);
-                    dictionary.Add("00000123", 32);
-                    dictionary.Add("00000124", 33);
-                    dictionary.Add("00000125", 34);
-                    dictionary.Add("00000126", 35);
-                    dictionary["00000124"] = 36;
-                    dictionary.Add("00000155", 37);
-                    dictionary.Add("00000159", 38);
-                    dictionary.Add("0000015C", 39);
-                    dictionary.Add("0000011C", 40);
-                    dictionary.Add("0000015A", 41);
-                    dictionary.Add("00000144", 42);
-                    dictionary.Add("0000011E", 43);
-                    dictionary.Add("000001F5", 44);
-                    dictionary.Add("000001C3", 45);
-                    dictionary.Add("000001C7", 46);
-                    dictionary.Add("00000121", 47);
-                    dictionary.Add("00000122", 48);
-                    dictionary.Add("0000013C", 49);
-                    dictionary.Add("00000134", 50);
-                    dictionary.Add("0000013D", 51);
-                    dictionary.Add("0000013E", 52);
-                    dictionary.Add("0000013F", 53);
-                    dictionary.Add("00000140", 54);
-                    dictionary.Add("0000011F", 55);
-                    dictionary.Add("00000130", 56);
-                    dictionary["00000134"] = 57;
-                    dictionary.Add("00000120", 58);
-                    dictionary.Add("0000014C", 59);
-                    dictionary.Add("00000150", 60);
+                    dictionary.Add("0A", 6);
+                    dictionary.Add("0B", 7);
+                    dictionary.Add("0C", 8);
+                    dictionary.Add("0D", 9);
+                    dictionary.Add("0E", 10);
+                    dictionary.Add("0F", 11);
+                    dictionary.Add("10", 12);
+                    dictionary.Add("11", 13);
+                    dictionary.Add("14", 14);
+                    dictionary.Add("15", 15);
+                    dictionary.Add("16", 16);
+                    dictionary.Add("17", 17);
+                    dictionary.Add("18", 18);
+                    dictionary.Add("19", 19);
+                    dictionary.Add("1A", 20);
+                    dictionary.Add("1B", 21);
+                    dictionary.Add("22", 22);
+                    dictionary.Add("23", 23);
+                    dictionary.Add("24", 24);
+                    dictionary.Add("25", 25);
+                    dictionary.Add("26", 26);
+                    dictionary.Add("27", 27);
+                    dictionary.Add("28", 28);
+                    dictionary.Add("29", 29);
+                    dictionary.Add("2A", 30);
+                    dictionary.Add("2B", 31);
+                    dictionary.Add("2C", 32);
+                    dictionary.Add("2D", 33);
+                    dictionary.Add("2E", 34);
+                    dictionary.Add("2F", 35);
+                    dictionary["32"] = 36;
+                    dictionary.Add("33", 37);
+                    dictionary.Add("34", 38);
+                    dictionary.Add("35", 39);
+                    dictionary.Add("36", 40);
+                    dictionary.Add("37", 41);
+                    dictionary.Add("38", 42);
+                    dictionary.Add("39", 43);
+                    dictionary.Add("3A", 44);
+                    dictionary.Add("3B", 45);
+                    dictionary.Add("3C", 46);
+                    dictionary.Add("3D", 47);
+                    dictionary.Add("3E", 48);
+                    dictionary.Add("3F", 49);
+                    dictionary.Add("42", 50);
+                    dictionary.Add("43", 51);
+                    dictionary.Add("44", 52);
+                    dictionary.Add("45", 53);
+                    dictionary.Add("46", 54);
+                    dictionary.Add("47", 55);
+                    dictionary.Add("48", 56);
+                    dictionary["49"] = 57;
+                    dictionary.Add("4A", 58);
+                    dictionary.Add("4B", 59);
+                    dictionary.Add("4C", 60);
                     pidLookup = dictionary;
                 }
                 int i;
@@ -2053,7 +2050,7 @@ namespace CaldeBex
                                 SendString(TormeTra.ELMDelay);
                                 System.Threading.Thread.Sleep(200);
                                 serialPort1.DiscardInBuffer();
-                                SendString("atdp");
+                                SendString("atdpn");
                                 System.Threading.Thread.Sleep(200);
                                 string temp = serialPort1.ReadLine();
                                 // The protocol number is read from the second character of the
