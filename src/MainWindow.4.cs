@@ -674,7 +674,7 @@ namespace CaldeBex
                 }
                 else if (fileString2 != "No Parameter File Used By Data Built for New Paneling")
                 {
-                    newPanelParTextBox.Text = "No Parameter File Used By Data Built for New Paneling";
+                    newPanelParTextBox.Text = "No Parameter File";
                 }
 
                 realTime.barGraph1.startTimeStampString = fileReader3.ReadString();
