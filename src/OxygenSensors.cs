@@ -12,29 +12,13 @@ namespace CaldeBex
     /// vehicle reported: true for PID 13 (two banks of four sensors), false for PID 1D (four
     /// banks of two).
     /// </summary>
-    public class OxygenSensors : System.Windows.Forms.Form
+    public class OxygenSensors : ReportForm
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label labelVIN;
         private System.Windows.Forms.Label labelFuelSystem;
-        private System.Windows.Forms.ListView listView1;
         private System.Windows.Forms.ColumnHeader columnHeaderSensor;
         private System.Windows.Forms.ColumnHeader columnHeaderTest;
         private System.Windows.Forms.ColumnHeader columnHeaderValue;
         private System.Windows.Forms.ColumnHeader columnHeaderUnits;
-        private System.Windows.Forms.Button buttonPrint;
-        private System.Windows.Forms.Button buttonHeaderFooter;
-        private System.Windows.Forms.Button buttonClose;
-        private System.Drawing.Printing.PrintDocument printDocument1;
-        private System.Windows.Forms.PrintDialog printDialog1;
-
-        /// <summary>
-        /// Next list row to print; 0 starts a new printout.
-        /// </summary>
-        private int printRow = 0;
 
         /// <summary>
         /// Test ids 01 to 0A in order; the caller scales 01-04 and 07-08 at 0.005 V, 05-06 at
@@ -76,14 +60,6 @@ namespace CaldeBex
             }
         }
 
-        private void buttonPrint_Click(object sender, EventArgs e)
-        {
-            if (printDialog1.ShowDialog(this) == DialogResult.OK)
-            {
-                printDocument1.Print();
-            }
-        }
-
         private void buttonHeaderFooter_Click(object sender, EventArgs e)
         {
             OxygenReportHeaderFooter headerFooter = new OxygenReportHeaderFooter();
@@ -91,28 +67,11 @@ namespace CaldeBex
             headerFooter.Dispose();
         }
 
-        private void buttonClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            ReportPrint.PrintPage(e, Text, labelVIN.Text + "\n" + labelFuelSystem.Text, listView1, ref printRow,
+            PrintPage(e, labelVIN.Text + "\n" + labelFuelSystem.Text,
                 TormeTra.O2HeaderEnabled, TormeTra.O2Header, TormeTra.O2HeaderColor,
                 TormeTra.O2FooterEnabled, TormeTra.O2Footer, TormeTra.O2FooterColor);
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code
@@ -122,28 +81,12 @@ namespace CaldeBex
         /// </summary>
         private void InitializeComponent()
         {
-            this.labelVIN = new System.Windows.Forms.Label();
             this.labelFuelSystem = new System.Windows.Forms.Label();
-            this.listView1 = new System.Windows.Forms.ListView();
             this.columnHeaderSensor = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderTest = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderValue = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderUnits = new System.Windows.Forms.ColumnHeader();
-            this.buttonPrint = new System.Windows.Forms.Button();
-            this.buttonHeaderFooter = new System.Windows.Forms.Button();
-            this.buttonClose = new System.Windows.Forms.Button();
-            this.printDocument1 = new System.Drawing.Printing.PrintDocument();
-            this.printDialog1 = new System.Windows.Forms.PrintDialog();
             this.SuspendLayout();
-            // 
-            // labelVIN
-            // 
-            this.labelVIN.AutoSize = true;
-            this.labelVIN.Location = new System.Drawing.Point(12, 9);
-            this.labelVIN.Name = "labelVIN";
-            this.labelVIN.Size = new System.Drawing.Size(28, 13);
-            this.labelVIN.TabIndex = 0;
-            this.labelVIN.Text = "VIN:";
             // 
             // labelFuelSystem
             // 
@@ -156,22 +99,14 @@ namespace CaldeBex
             // 
             // listView1
             // 
-            this.listView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                        | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
             this.listView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeaderSensor,
             this.columnHeaderTest,
             this.columnHeaderValue,
             this.columnHeaderUnits});
-            this.listView1.FullRowSelect = true;
-            this.listView1.GridLines = true;
             this.listView1.Location = new System.Drawing.Point(12, 62);
-            this.listView1.Name = "listView1";
             this.listView1.Size = new System.Drawing.Size(576, 320);
             this.listView1.TabIndex = 2;
-            this.listView1.UseCompatibleStateImageBehavior = false;
-            this.listView1.View = System.Windows.Forms.View.Details;
             // 
             // columnHeaderSensor
             // 
@@ -195,61 +130,32 @@ namespace CaldeBex
             // 
             // buttonPrint
             // 
-            this.buttonPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonPrint.Location = new System.Drawing.Point(12, 392);
-            this.buttonPrint.Name = "buttonPrint";
-            this.buttonPrint.Size = new System.Drawing.Size(75, 23);
             this.buttonPrint.TabIndex = 3;
-            this.buttonPrint.Text = "Print";
-            this.buttonPrint.UseVisualStyleBackColor = true;
-            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
             // 
             // buttonHeaderFooter
             // 
-            this.buttonHeaderFooter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonHeaderFooter.Location = new System.Drawing.Point(93, 392);
-            this.buttonHeaderFooter.Name = "buttonHeaderFooter";
-            this.buttonHeaderFooter.Size = new System.Drawing.Size(100, 23);
             this.buttonHeaderFooter.TabIndex = 4;
-            this.buttonHeaderFooter.Text = "Header/Footer";
-            this.buttonHeaderFooter.UseVisualStyleBackColor = true;
             this.buttonHeaderFooter.Click += new System.EventHandler(this.buttonHeaderFooter_Click);
             // 
             // buttonClose
             // 
-            this.buttonClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.buttonClose.Location = new System.Drawing.Point(513, 392);
-            this.buttonClose.Name = "buttonClose";
-            this.buttonClose.Size = new System.Drawing.Size(75, 23);
             this.buttonClose.TabIndex = 5;
-            this.buttonClose.Text = "Close";
-            this.buttonClose.UseVisualStyleBackColor = true;
-            this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
             // 
             // printDocument1
             // 
             this.printDocument1.DocumentName = "Oxygen Sensors";
             this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             // 
-            // printDialog1
-            // 
-            this.printDialog1.Document = this.printDocument1;
-            // 
             // OxygenSensors
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.buttonClose;
             this.ClientSize = new System.Drawing.Size(600, 427);
-            this.Controls.Add(this.buttonClose);
-            this.Controls.Add(this.buttonHeaderFooter);
-            this.Controls.Add(this.buttonPrint);
-            this.Controls.Add(this.listView1);
             this.Controls.Add(this.labelFuelSystem);
-            this.Controls.Add(this.labelVIN);
-            this.MinimizeBox = false;
             this.Name = "OxygenSensors";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Oxygen Sensor Report";
             this.ResumeLayout(false);
             this.PerformLayout();
