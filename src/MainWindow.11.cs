@@ -20,12 +20,11 @@ namespace CaldeBex
             reportWin.MdiParent = this;
             // The parameter window reads the board for its calibration tab, as File > Open sets it up.
             paraWindow.setUpPara();
-            // A quick pick that has never been saved has no file yet and keeps its default name.
-            foreach (Action loadQuickPick in new Action[] { loadQuickPick1, loadQuickPick2, loadQuickPick3, loadQuickPick4 })
-            {
-                try { loadQuickPick(); }
-                catch (IOException) { }
-            }
+            // The quick picks installed in 01_Data name their toolbar buttons and menu items.
+            loadQuickPick1();
+            loadQuickPick2();
+            loadQuickPick3();
+            loadQuickPick4();
             // Hide menus once the program has been validated.
             if (Crypto2007.GetRuns() == 15591)
             {

@@ -164,18 +164,13 @@ namespace CaldeBex.Tests
         [Fact]
         public void AQuickPickIsEditedSavedAndApplied()
         {
-            Start();
-            OpenData("pick");
-            // Quick pick 4 as installed (a name and 17 flags); editing starts from it.
+            // Editing starts from quick pick 4 as installed; the test puts it back afterwards.
             string pick = Path.Combine(Ui.Dir, "01_Data", "quickPick4.dat");
-            Directory.CreateDirectory(Path.GetDirectoryName(pick));
-            using (var f = new BinaryWriter(File.Create(pick)))
-            {
-                f.Write("Quick Pick 4");
-                for (int i = 0; i < 17; i++) f.Write(true);
-            }
+            byte[] shipped = File.ReadAllBytes(pick);
             try
             {
+                Start();
+                OpenData("pick");
                 Ui.Run(() => Ui.Get<MenuItem>(w, "quickPick4").PerformClick());
                 Ui.Get<Button>(w, "quickPickChannelUncheckAllButton").PerformClick();
                 Ui.Get<CheckBox>(w, "enablerBoxCH2").Checked = true;
@@ -192,7 +187,7 @@ namespace CaldeBex.Tests
             }
             finally
             {
-                Directory.Delete(Path.GetDirectoryName(pick), true);
+                File.WriteAllBytes(pick, shipped);
             }
         }
 
