@@ -600,6 +600,7 @@ namespace CaldeBex
 					// OT1 path fetches them on every entry.
 					if (! TormeTra.ValidParameters)
 					{
+						listViewPIDs.Items.Clear();
 						this.GetParameters();
 					}
 					break;
@@ -608,6 +609,7 @@ namespace CaldeBex
 					comboBoxDeviceType.SelectedIndex = 1;
 					if (! TormeTra.ValidParameters)
 					{
+						listViewPIDs.Items.Clear();
 						this.GetParameters();
 					}
 					break;

@@ -459,7 +459,7 @@ namespace CaldeBex
                 dataString = dataByte.ToString("X").ToUpper();
                 pidString = dataString;
                 lvi.SubItems.Add(dataString);
-                PIDlist[index].Mode = "A";
+                PIDlist[index].Mode = lvi.Text;
                 dataByte = SignalFileReader1.ReadByte();
                 PIDlist[index].NumberOfBytes = dataByte;
                 lvi.SubItems.Add(dataByte.ToString());
@@ -485,6 +485,7 @@ namespace CaldeBex
                 PIDlist[index].EnglishUnits = dataString;
                 lvi.SubItems.Add(dataString);
                 dataString = SignalFileReader1.ReadString();
+                PIDlist[index].Acronym = dataString;
                 lvi.SubItems.Add(dataString);
                 // When validation is on, a row appears only if its PID text matches an entry in
                 // the valid list. Because of the exact string compare, "C" and "0C" do not match.

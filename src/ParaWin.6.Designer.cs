@@ -19,8 +19,8 @@ namespace CaldeBex
                 {
                     case 0:
                         this.labelParameter0.Text = "Parameter 1";
-                        this.chan0Name.Text = "Parameter 1";
-                        TormeTra.ChannelNames[0] = "Parameter 1";
+                        this.chan0Name.Text = "Channel 0";
+                        TormeTra.ChannelNames[0] = "Channel 0";
                         TormeTra.ChannelMin[0] = 0;
                         TormeTra.ChannelMax[0] = 100;
                         this.chan0MIN.Text = "0";
@@ -31,8 +31,8 @@ namespace CaldeBex
                         break;
                     case 1:
                         this.labelParameter1.Text = "Parameter 2";
-                        this.chan1Name.Text = "Parameter 2";
-                        TormeTra.ChannelNames[1] = "Parameter 2";
+                        this.chan1Name.Text = "Channel 1";
+                        TormeTra.ChannelNames[1] = "Channel 1";
                         TormeTra.ChannelMin[1] = 0;
                         TormeTra.ChannelMax[1] = 100;
                         this.chan1MIN.Text = "0";
@@ -43,8 +43,8 @@ namespace CaldeBex
                         break;
                     case 2:
                         this.labelParameter2.Text = "Parameter 3";
-                        this.chan2Name.Text = "Parameter 3";
-                        TormeTra.ChannelNames[2] = "Parameter 3";
+                        this.chan2Name.Text = "Channel 2";
+                        TormeTra.ChannelNames[2] = "Channel 2";
                         TormeTra.ChannelMin[2] = 0;
                         TormeTra.ChannelMax[2] = 100;
                         this.chan2MIN.Text = "0";
@@ -55,8 +55,8 @@ namespace CaldeBex
                         break;
                     case 3:
                         this.labelParameter3.Text = "Parameter 4";
-                        this.chan3Name.Text = "Parameter 4";
-                        TormeTra.ChannelNames[3] = "Parameter 4";
+                        this.chan3Name.Text = "Channel 3";
+                        TormeTra.ChannelNames[3] = "Channel 3";
                         TormeTra.ChannelMin[3] = 0;
                         TormeTra.ChannelMax[3] = 100;
                         this.chan3MIN.Text = "0";
@@ -67,8 +67,8 @@ namespace CaldeBex
                         break;
                     case 4:
                         this.labelParameter4.Text = "Parameter 5";
-                        this.chan4Name.Text = "Parameter 5";
-                        TormeTra.ChannelNames[4] = "Parameter 5";
+                        this.chan4Name.Text = "Channel 4";
+                        TormeTra.ChannelNames[4] = "Channel 4";
                         TormeTra.ChannelMin[4] = 0;
                         TormeTra.ChannelMax[4] = 100;
                         this.chan4MIN.Text = "0";
@@ -79,8 +79,8 @@ namespace CaldeBex
                         break;
                     case 5:
                         this.labelParameter5.Text = "Parameter 6";
-                        this.chan5Name.Text = "Parameter 6";
-                        TormeTra.ChannelNames[5] = "Parameter 6";
+                        this.chan5Name.Text = "Channel 5";
+                        TormeTra.ChannelNames[5] = "Channel 5";
                         TormeTra.ChannelMin[5] = 0;
                         TormeTra.ChannelMax[5] = 100;
                         this.chan5MIN.Text = "0";
@@ -91,8 +91,8 @@ namespace CaldeBex
                         break;
                     case 6:
                         this.labelParameter6.Text = "Parameter 7";
-                        this.chan6Name.Text = "Parameter 7";
-                        TormeTra.ChannelNames[6] = "Parameter 7";
+                        this.chan6Name.Text = "Channel 6";
+                        TormeTra.ChannelNames[6] = "Channel 6";
                         TormeTra.ChannelMin[6] = 0;
                         TormeTra.ChannelMax[6] = 100;
                         this.chan6MIN.Text = "0";
@@ -103,8 +103,8 @@ namespace CaldeBex
                         break;
                     case 7:
                         this.labelParameter7.Text = "Parameter 8";
-                        this.chan7Name.Text = "Parameter 8";
-                        TormeTra.ChannelNames[7] = "Parameter 8";
+                        this.chan7Name.Text = "Channel 7";
+                        TormeTra.ChannelNames[7] = "Channel 7";
                         TormeTra.ChannelMin[7] = 0;
                         TormeTra.ChannelMax[7] = 100;
                         this.chan7MIN.Text = "0";

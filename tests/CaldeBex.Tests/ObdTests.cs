@@ -144,6 +144,52 @@ namespace CaldeBex.Tests
             Assert.Equal(0x0Cu, TormeTra.ChannelID[0]);
         }
 
+        static string[] Pids(ParaWin para)
+        {
+            return para.listViewPIDs.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
+        }
+
+        [Fact]
+        public void TheFirstVisitListsEachPidOnce()
+        {
+            Open();
+            Obd2Tab("Cancel");
+            Assert.NotEmpty(Pids(para));
+            Assert.Equal(Pids(para).Distinct(), Pids(para));
+        }
+
+        [Fact]
+        public void AConfigurationSavedBeforeValidateLoadsBack()
+        {
+            Open();
+            Obd2Tab("Cancel");
+            string[] rows = Rows(para, "listViewPIDs");
+            string dnt = Path.Combine(Bin, "list.dnt");
+            Ui.Files.Enqueue(dnt);
+            Ui.Run(para.menuItemSaveConfiguration.PerformClick);
+            para.listViewPIDs.Items.Clear();
+            Ui.Files.Enqueue(dnt);
+            Ui.Run(para.menuItemLoadConfiguration.PerformClick);
+            File.Delete(dnt);
+            Assert.Equal(rows, Rows(para, "listViewPIDs"));
+        }
+
+        [Fact]
+        public void AfterDisconnectPidsTheFirstChannelTakesTheNextPid()
+        {
+            Open();
+            Obd2Tab("Cancel");
+            Action doubleClick = () => Ui.Call(para, "listViewPIDs_DoubleClick", para.listViewPIDs, EventArgs.Empty);
+            para.listViewPIDs.Items[1].Selected = para.listViewPIDs.Items[1].Focused = true;
+            doubleClick();
+            doubleClick();
+            Click("buttonDisconnectAllChannels");
+            para.listViewPIDs.Items[3].Selected = para.listViewPIDs.Items[3].Focused = true;
+            doubleClick();
+            Assert.Equal("RPM", TormeTra.ChannelNames[0]);
+            Assert.Equal(0x0Cu, TormeTra.ChannelID[0]);
+        }
+
         [Fact]
         public void ReadStoredAndPendingCodesWithTheMilAndTheirDescriptions()
         {
