@@ -209,17 +209,19 @@ namespace CaldeBex
 			// Put the header and footer on
 			Brush brush = new System.Drawing.SolidBrush(Color.Black);
 			// Fixed page coordinates, in hundredths of an inch, place the header near the top of
-			// the page and the footer near the bottom.
+			// the page and the footer near the bottom. Mono's printer graphics place text in
+			// points (as ReportForm allows for), so on a printer they are scaled to points.
+			float scale = e.Graphics.DpiX != 96 ? 0.72F : 1;
 			Int32 X1 = 350;
-			float XF1 = X1;
+			float XF1 = X1 * scale;
 			Int32 Y1 = 3;
 			float YF1 = Y1;
 			e.Graphics.DrawString(header.Text.ToString(), headerFooterFont, brush,XF1,YF1);
 			// Print footer near bottom of page	
 			Int32 X2 = 350;
-			float XF2 = X2;
+			float XF2 = X2 * scale;
 			Int32 Y2 = 1026;
-			float YF2 = Y2;
+			float YF2 = Y2 * scale;
 			e.Graphics.DrawString(footer.Text.ToString(), headerFooterFont, brush, XF2, YF2); 
 			// notes.Print returns the offset of the first character that did not fit on this page.
 			// That offset is carried over to the next PrintPage call.

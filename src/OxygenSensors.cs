@@ -111,7 +111,7 @@ namespace CaldeBex
             // columnHeaderSensor
             // 
             this.columnHeaderSensor.Text = "Sensor";
-            this.columnHeaderSensor.Width = 110;
+            this.columnHeaderSensor.Width = 130;
             // 
             // columnHeaderTest
             // 
@@ -121,7 +121,7 @@ namespace CaldeBex
             // columnHeaderValue
             // 
             this.columnHeaderValue.Text = "Value";
-            this.columnHeaderValue.Width = 90;
+            this.columnHeaderValue.Width = 70;
             // 
             // columnHeaderUnits
             // 

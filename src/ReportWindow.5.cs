@@ -493,7 +493,10 @@ namespace CaldeBex
             // Preview and page setup share printDocument1, so margins chosen in page setup show in
             // the preview and the printout.
             printPreviewDialog1.Document = printDocument1;
+            // Mono's preview leaves its own print controller on the document: the printer's goes back.
+            System.Drawing.Printing.PrintController controller = printDocument1.PrintController;
             printPreviewDialog1.ShowDialog();
+            printDocument1.PrintController = controller;
         }
 
         /// <summary>

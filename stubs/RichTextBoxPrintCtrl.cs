@@ -15,7 +15,11 @@ namespace RichTextBoxPrintCtrl
         {
             string text = Text;
             charTo = Math.Min(charTo, text.Length);
-            Rectangle bounds = e.MarginBounds;
+            RectangleF bounds = e.MarginBounds;
+            // Mono's printer graphics place text in points whatever the page unit (unlike the
+            // 96 dpi bitmaps of print preview): on a printer the margins are taken in points.
+            if (e.Graphics.DpiX != 96)
+                bounds = new RectangleF(bounds.X * 0.72F, bounds.Y * 0.72F, bounds.Width * 0.72F, bounds.Height * 0.72F);
             StringFormat format = StringFormat.GenericTypographic;
             float lineHeight = Font.GetHeight(e.Graphics);
             float y = bounds.Top;

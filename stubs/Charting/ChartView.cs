@@ -213,11 +213,14 @@ namespace com.quinncurtis.chart2dnet
 
         public void PrintPreviewItem(object sender, EventArgs e)
         {
+            // Mono's preview leaves its own print controller on the document: the printer's goes back.
+            PrintController controller = printDocument.PrintController;
             using (PrintPreviewDialog dialog = new PrintPreviewDialog())
             {
                 dialog.Document = printDocument;
                 dialog.ShowDialog();
             }
+            printDocument.PrintController = controller;
         }
 
         public void PageSetupItem(object sender, EventArgs e)

@@ -220,8 +220,11 @@ namespace CaldeBex.Tests
             return jobs.Trim() == "";
         }
 
-        /// <summary>The text of the PDF the default printer (CUPS-PDF, writing to ~/PDF) makes of what the job prints.</summary>
-        static string Printed(Action job)
+        /// <summary>
+        /// The text of the PDF the default printer (CUPS-PDF, writing to ~/PDF) makes of what the
+        /// job prints, by pdftotext: a form feed ends each page.
+        /// </summary>
+        internal static string Printed(Action job)
         {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             Func<string[]> files = () => Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf") : new string[0];
@@ -233,33 +236,58 @@ namespace CaldeBex.Tests
                 string[] added = files().Except(before).ToArray();
                 if (added.Length > 0 && PrinterIdle())
                 {
-                    string pdf = File.ReadAllText(added.Single());
+                    var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + added.Single() + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    string text = pdftotext.StandardOutput.ReadToEnd();
+                    pdftotext.WaitForExit();
                     File.Delete(added.Single());
-                    return pdf;
+                    return text;
                 }
             }
             throw new TimeoutException("The printer made no PDF.");
         }
 
+        /// <summary>Takes Mono's print dialog by its OK button.</summary>
+        internal static bool PrintDialogOk(Form f)
+        {
+            return Ui.Get(f, "owner") is PrintDialog && Ui.Click(f, "OK");
+        }
+
         [Fact]
-        public void PrintPreviewShowsTheActiveViewAndPrintAllPagesTheNotes()
+        public void PrintAfterPrintPreviewReachesThePrinter()
         {
             Analysis a = OpenAnalysis();
             a.analysisTab.SelectedTab = a.histTab;
             PrintDocument previewed = null;
-            Ui.Run(() => Menu("mainPrintPreviewMenu"), f =>
+            Func<Form, bool> preview = f =>
             {
                 if (!(f is PrintPreviewDialog)) return false;
                 previewed = ((PrintPreviewDialog)f).Document;
                 f.BeginInvoke((Action)f.Close);
                 return true;
-            });
+            };
+            Ui.Run(() => Menu("mainPrintPreviewMenu"), preview);
             Assert.Same(Ui.Get(Ui.Get(a.histogram1, "printobj"), "printDocument"), previewed);
+            Assert.Equal(1, Printed(() => Ui.Run(() => Menu("mainPrintpageMenu"))).Count(c => c == '\f'));
 
-            // 150 lines of notes under the header take three pages.
+            // The report view shows its own preview of its own print document.
+            Ui.Run(() => Ui.Call(Ui.Get(w, "mainWinToolbar"), "OnButtonClick", new ToolBarButtonClickEventArgs(w.mainWinToolbar.Buttons[3])));
+            Ui.Run(() => Menu("mainPrintPreviewMenu"), preview);
+            Assert.Same(Ui.Get(Ui.Get(w, "reportWin"), "printDocument1"), previewed);
+            Assert.Equal(1, Printed(() => Ui.Run(() => Menu("mainPrintpageMenu"), PrintDialogOk)).Count(c => c == '\f'));
+        }
+
+        [Fact]
+        public void PrintAllPagesTheNotesUnderTheHeaderAndFooter()
+        {
+            OpenAnalysis();
+            // 150 lines of notes under the header take three pages, each with the footer.
             w.notes.Text = string.Join("\n", Enumerable.Range(1, 150).Select(i => "Note " + i));
+            w.header.Text = "Run header";
+            w.footer.Text = "Run footer";
             string pdf = Printed(() => Ui.Run(() => Menu("mainPrintAllMenu")));
-            Assert.Equal(3, Regex.Matches(pdf, @"/Type\s*/Page\b").Count);
+            Assert.Equal(3, pdf.Count(c => c == '\f'));
+            Assert.Equal(3, Regex.Matches(pdf, "Run footer").Count);
+            Assert.Equal(Enumerable.Range(1, 150).Select(i => "Note " + i), Regex.Matches(pdf, @"Note \d+").Cast<Match>().Select(m => m.Value));
         }
 
         [Fact]

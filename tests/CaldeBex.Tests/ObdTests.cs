@@ -291,6 +291,21 @@ namespace CaldeBex.Tests
         }
 
         [Fact]
+        public void ThePrintedOxygenReportTellsTheSensorsApart()
+        {
+            Open(new[] { "pid 03 02 10", "pid 13 03" }.Concat(Enumerable.Range(1, 20).Select(t => "o2 " + ((t - 1) % 10 + 1).ToString("X2") + " 0" + (t + 9) / 10 + " 20")).ToArray());
+            string pdf = AnalysisWindowTests.Printed(() => Click("buttonOxygenTest", f =>
+            {
+                if (!(f is OxygenSensors))
+                    return false;
+                f.BeginInvoke((Action)(() => { Ui.Get<Button>(f, "buttonPrint").PerformClick(); f.Close(); }));
+                return true;
+            }, AnalysisWindowTests.PrintDialogOk));
+            Assert.Contains("Bank 1 Sensor 1", pdf);
+            Assert.Contains("Bank 1 Sensor 2", pdf);
+        }
+
+        [Fact]
         public void AutomatedTestsRunTheJobsChosen()
         {
             Open("mil on", "stored P0133");
