@@ -144,18 +144,14 @@ namespace CaldeBex.Tests
             Assert.Equal(0x0Cu, TormeTra.ChannelID[0]);
         }
 
-        static string[] Pids(ParaWin para)
-        {
-            return para.listViewPIDs.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
-        }
-
         [Fact]
         public void TheFirstVisitListsEachPidOnce()
         {
             Open();
             Obd2Tab("Cancel");
-            Assert.NotEmpty(Pids(para));
-            Assert.Equal(Pids(para).Distinct(), Pids(para));
+            string[] pids = para.listViewPIDs.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
+            Assert.NotEmpty(pids);
+            Assert.Equal(pids.Distinct(), pids);
         }
 
         [Fact]
