@@ -8,6 +8,7 @@ namespace CaldeBex
         private int ChannelNumber;
 
         private MTSSDKLib.MTS MTS1 = new MTSSDKLib.MTS();
+        private bool disconnected;
         public ChannelCalibrationForm()
         {
             InitializeComponent();
@@ -52,6 +53,7 @@ namespace CaldeBex
             TormeTra.ChannelMax[ChannelNumber] = (int)TormeTra.mtsChannelMax[ChannelNumber];
 
             MTS1.Disconnect();
+            disconnected = true;
             this.Close();
 
         }
@@ -71,7 +73,18 @@ namespace CaldeBex
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             MTS1.Disconnect();
+            disconnected = true;
             this.Close();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (!disconnected)
+            {
+                MTS1.Disconnect();
+                disconnected = true;
+            }
+            base.OnFormClosed(e);
         }
     }
 }
