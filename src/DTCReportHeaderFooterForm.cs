@@ -46,6 +46,11 @@ namespace CaldeBex
         /// </summary>
         public System.Windows.Forms.Button buttonHeaderColor;
         public System.Windows.Forms.Button buttonFooterColor;
+        // Values loaded when the form opened, put back by Cancel.
+        private bool originalPending;
+        private string originalHeader, originalFooter;
+        private Color originalHeaderColor, originalFooterColor;
+        private bool originalHeaderEnabled, originalFooterEnabled;
 
         /// <summary>
         /// Creates an instance of this class.
@@ -56,6 +61,14 @@ namespace CaldeBex
             // Required for Windows Form Designer support
             //
             InitializeComponent();
+
+            originalPending = TormeTra.PendingDTC;
+            originalHeader = originalPending ? TormeTra.PendingDTCHeader : TormeTra.DTCHeader;
+            originalFooter = originalPending ? TormeTra.PendingDTCFooter : TormeTra.DTCFooter;
+            originalHeaderColor = originalPending ? TormeTra.PendingDTCHeaderColor : TormeTra.DTCHeaderColor;
+            originalFooterColor = originalPending ? TormeTra.PendingDTCFooterColor : TormeTra.DTCFooterColor;
+            originalHeaderEnabled = originalPending ? TormeTra.PendingDTCHeaderEnabled : TormeTra.DTCHeaderEnabled;
+            originalFooterEnabled = originalPending ? TormeTra.PendingDTCFooterEnabled : TormeTra.DTCFooterEnabled;
 
             // InitializeComponent has already wired the change handlers, so the assignments below
             // fire them and write the loaded values straight back into the same globals. Each
@@ -109,9 +122,26 @@ namespace CaldeBex
         /// <param name="e"></param>
         private void buttonCancel_Click(object sender, System.EventArgs e)
         {
-            // Cancel does not roll back. The handlers have already written every edit into
-            // TormeTra, so the changes stay in memory but this form does not call
+            // Cancel puts back the values loaded when the form opened; this form does not call
             // WriteConfig for them.
+            if (originalPending)
+            {
+                TormeTra.PendingDTCHeader = originalHeader;
+                TormeTra.PendingDTCFooter = originalFooter;
+                TormeTra.PendingDTCHeaderColor = originalHeaderColor;
+                TormeTra.PendingDTCFooterColor = originalFooterColor;
+                TormeTra.PendingDTCHeaderEnabled = originalHeaderEnabled;
+                TormeTra.PendingDTCFooterEnabled = originalFooterEnabled;
+            }
+            else
+            {
+                TormeTra.DTCHeader = originalHeader;
+                TormeTra.DTCFooter = originalFooter;
+                TormeTra.DTCHeaderColor = originalHeaderColor;
+                TormeTra.DTCFooterColor = originalFooterColor;
+                TormeTra.DTCHeaderEnabled = originalHeaderEnabled;
+                TormeTra.DTCFooterEnabled = originalFooterEnabled;
+            }
             Close();
         }
 
