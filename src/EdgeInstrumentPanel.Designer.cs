@@ -896,8 +896,16 @@ private void ReadELMChannel(string PID,ref double Data,bool English)
                 return; }
 
 
-            strRead = System.Text.RegularExpressions.Regex.Replace(strRead.Substring(6, strRead.Length - 8), @"\s+", "");
-            Int32 intAccumulate = Convert.ToInt32(strRead,16);
+            Int32 intAccumulate;
+            try
+            {
+                strRead = System.Text.RegularExpressions.Regex.Replace(strRead.Substring(6, strRead.Length - 8), @"\s+", "");
+                intAccumulate = Convert.ToInt32(strRead,16);
+            }
+            catch (Exception)
+            {
+                return;
+            }
 
             switch (PID.Substring(2, 2))
             {
@@ -911,7 +919,7 @@ private void ReadELMChannel(string PID,ref double Data,bool English)
                     Accumulate = intAccumulate;
                     if (English == true)
                     {
-                        Accumulate = Accumulate * 0.295333727;
+                        Accumulate = Accumulate * 0.6213712;
 
                     }
                     break;
@@ -942,9 +950,9 @@ private void ReadELMChannel(string PID,ref double Data,bool English)
         }
         public void SendString(string message)
         {
-            serialPort1.WriteLine(message + Environment.NewLine);
             serialPort1.DiscardInBuffer();
             serialPort1.DiscardOutBuffer();
+            serialPort1.WriteLine(message + Environment.NewLine);
             
         }
     }
