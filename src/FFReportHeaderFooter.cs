@@ -23,6 +23,12 @@ namespace CaldeBex
         public System.Windows.Forms.Button buttonFooterColor;
         public System.Windows.Forms.Button buttonHeaderColor;
         private System.Windows.Forms.ColorDialog colorDialog1;
+        private readonly string originalHeader = TormeTra.FFHeader;
+        private readonly Color originalHeaderColor = TormeTra.FFHeaderColor;
+        private readonly bool originalHeaderEnabled = TormeTra.FFHeaderEnabled;
+        private readonly string originalFooter = TormeTra.FFFooter;
+        private readonly Color originalFooterColor = TormeTra.FFFooterColor;
+        private readonly bool originalFooterEnabled = TormeTra.FFFooterEnabled;
 
         public FFReportHeaderFooter()
         {
@@ -43,11 +49,17 @@ namespace CaldeBex
             this.textBoxFooter.ReadOnly = !this.checkBoxFooterEnabled.Checked;
         }
         /// <summary>
-        /// Closes without calling WriteConfig. A modal form closed this way reports
-        /// DialogResult.Cancel.
+        /// Puts back the values loaded when the form opened and closes without calling
+        /// WriteConfig. A modal form closed this way reports DialogResult.Cancel.
         /// </summary>
         private void buttonCancel_Click(object sender, System.EventArgs e)
         {
+            TormeTra.FFHeader = originalHeader;
+            TormeTra.FFHeaderColor = originalHeaderColor;
+            TormeTra.FFHeaderEnabled = originalHeaderEnabled;
+            TormeTra.FFFooter = originalFooter;
+            TormeTra.FFFooterColor = originalFooterColor;
+            TormeTra.FFFooterEnabled = originalFooterEnabled;
             Close();
         }
 
@@ -78,7 +90,8 @@ namespace CaldeBex
         {
             colorDialog1 = new ColorDialog();
             colorDialog1.AllowFullOpen = true;
-            colorDialog1.ShowDialog(this);
+            if (colorDialog1.ShowDialog(this) != DialogResult.OK)
+                return;
             this.buttonHeaderColor.BackColor = colorDialog1.Color;
             TormeTra.FFHeaderColor = colorDialog1.Color;
         }
@@ -87,7 +100,8 @@ namespace CaldeBex
         {
             colorDialog1 = new ColorDialog();
             colorDialog1.AllowFullOpen = true;
-            colorDialog1.ShowDialog(this);
+            if (colorDialog1.ShowDialog(this) != DialogResult.OK)
+                return;
             this.buttonFooterColor.BackColor = colorDialog1.Color;
             TormeTra.FFFooterColor = colorDialog1.Color;
         }
