@@ -1566,7 +1566,7 @@ namespace CaldeBex
 
                         // Each math plot for recording 4 is shown or hidden by the checkbox named
                         // in its own if statement.
-                        if (mathChanneCKBX15.Checked)
+                        if (mathChanneCKBX16.Checked)
                         {
                             chartVu.AddChartObject(mathPlot[24]);
                         }
