@@ -1930,6 +1930,13 @@ namespace CaldeBex
                                 }
                             }
                         }
+                        // The second overlay's math results belong in m8..m15, so m0..m7 refer to
+                        // those arrays while its loop runs. The first overlay's arrays are put back
+                        // after the third overlay's loop.
+                        double[] firstM0 = m0, firstM1 = m1, firstM2 = m2, firstM3 = m3;
+                        double[] firstM4 = m4, firstM5 = m5, firstM6 = m6, firstM7 = m7;
+                        m0 = m8; m1 = m9; m2 = m10; m3 = m11;
+                        m4 = m12; m5 = m13; m6 = m14; m7 = m15;
                         // The second overlay with par 1 uses the same per-index isMath[0] test,
                         // conversion and math blocks as the first overlay. Here the source is
                         // overlayData1 and the bound is numPoints[2].
@@ -2680,6 +2687,10 @@ namespace CaldeBex
                                 }
                             }
                         }
+                        // The third overlay's math results belong in m16..m23, so m0..m7 refer to
+                        // those arrays while its loop runs.
+                        m0 = m16; m1 = m17; m2 = m18; m3 = m19;
+                        m4 = m20; m5 = m21; m6 = m22; m7 = m23;
                         // The third overlay with par 1 follows the same steps, with overlayData2
                         // and the bound numPoints[3].
                         for (int i = 0; i < numPoints[3]; i++)
@@ -3424,6 +3435,9 @@ namespace CaldeBex
                                 }
                             }
                         }
+                        // m0..m7 return to the first overlay's math arrays.
+                        m0 = firstM0; m1 = firstM1; m2 = firstM2; m3 = firstM3;
+                        m4 = firstM4; m5 = firstM5; m6 = firstM6; m7 = firstM7;
                     }
                 }
             }
