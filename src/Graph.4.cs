@@ -374,11 +374,11 @@ namespace CaldeBex
 						// unchanged.
 						if (whatScale == "DEGREE_F")
 						{
-							scaleType = TempScale.Celsius;
+							scaleType = TempScale.Fahrenheit;
 						}
 						else if (whatScale == "DEGREE_C")
 						{
-							scaleType = TempScale.Fahrenheit;
+							scaleType = TempScale.Celsius;
 						}
 						else if (whatScale == "KELVIN")
 						{
@@ -394,10 +394,9 @@ namespace CaldeBex
 
 						
 						// Each record is eight doubles, one per wave, so 64 bytes; a 6400-byte
-						// data section gives 100 points. PeekChar returns -1 only at end of
-						// stream, and a trailing partial record makes ReadDouble throw
-						// EndOfStreamException.
-						while (reader0.PeekChar() != -1)
+						// data section gives 100 points. Reading stops when less than a whole
+						// record remains.
+						while (reader0.BaseStream.Length - reader0.BaseStream.Position >= 8 * sizeof(double))
 						{
 							numberOfPoints++;
 							overlayData0[0].Enqueue(reader0.ReadDouble());
@@ -573,11 +572,11 @@ namespace CaldeBex
 						
 						if (whatScale == "DEGREE_F")
 						{
-							scaleType = TempScale.Celsius;
+							scaleType = TempScale.Fahrenheit;
 						}
 						else if (whatScale == "DEGREE_C")
 						{
-							scaleType = TempScale.Fahrenheit;
+							scaleType = TempScale.Celsius;
 						}
 						else if (whatScale == "KELVIN")
 						{
@@ -588,7 +587,7 @@ namespace CaldeBex
 						dataSet2StampString = reader1.ReadString();
 						reader1.ReadInt32();
 
-						while (reader1.PeekChar() != -1)
+						while (reader1.BaseStream.Length - reader1.BaseStream.Position >= 8 * sizeof(double))
 						{
 							numberOfPoints++;
 							overlayData1[0].Enqueue(reader1.ReadDouble());
@@ -765,11 +764,11 @@ namespace CaldeBex
 						
 						if (whatScale == "DEGREE_F")
 						{
-							scaleType = TempScale.Celsius;
+							scaleType = TempScale.Fahrenheit;
 						}
 						else if (whatScale == "DEGREE_C")
 						{
-							scaleType = TempScale.Fahrenheit;
+							scaleType = TempScale.Celsius;
 						}
 						else if (whatScale == "KELVIN")
 						{
@@ -780,7 +779,7 @@ namespace CaldeBex
 						dataSet3StampString = reader2.ReadString();
 						reader2.ReadInt32();
 						
-						while (reader2.PeekChar() != -1)
+						while (reader2.BaseStream.Length - reader2.BaseStream.Position >= 8 * sizeof(double))
 						{
 							numberOfPoints++;
 							overlayData2[0].Enqueue(reader2.ReadDouble());
