@@ -218,10 +218,10 @@ namespace CaldeBex
 
                 // Read only to step past this value before the sample records begin.
                 uint lineCheck = reader.ReadUInt32();
-                // PeekChar returns -1 at the end of the stream. Each pass reads one record of
+                // The loop runs while a whole record remains in the stream. Each pass reads one record of
                 // eight doubles, 64 bytes, one value per channel queue, so every queue grows by
                 // the same amount.
-                while (reader.PeekChar() != -1)
+                while (reader.BaseStream.Length - reader.BaseStream.Position >= 8 * sizeof(double))
                 {
                     count++;
 
@@ -455,7 +455,7 @@ namespace CaldeBex
 
                 uint lineCheck = reader.ReadUInt32();
                 // One record is eight doubles, 64 bytes, each pushed to its own channel queue.
-                while (reader.PeekChar() != -1)
+                while (reader.BaseStream.Length - reader.BaseStream.Position >= 8 * sizeof(double))
                 {
                     count++;
 
@@ -651,7 +651,7 @@ namespace CaldeBex
 
                 uint lineCheck = reader.ReadUInt32();
                 // One record is eight doubles, 64 bytes, each pushed to its own channel queue.
-                while (reader.PeekChar() != -1)
+                while (reader.BaseStream.Length - reader.BaseStream.Position >= 8 * sizeof(double))
                 {
                     count++;
 
@@ -681,7 +681,7 @@ namespace CaldeBex
 
             gridColorDialog.AllowFullOpen = true;
 
-            gridColorDialog.ShowDialog();
+            if (gridColorDialog.ShowDialog() != DialogResult.OK) return;
 
             // All three overlay colour buttons write the same slot, color[2], so the last pick
             // made from any of them is the value stored there.
@@ -698,7 +698,7 @@ namespace CaldeBex
 
             gridColorDialog.AllowFullOpen = true;
 
-            gridColorDialog.ShowDialog();
+            if (gridColorDialog.ShowDialog() != DialogResult.OK) return;
 
             color[2] = gridColorDialog.Color;
 
@@ -713,7 +713,7 @@ namespace CaldeBex
 
             gridColorDialog.AllowFullOpen = true;
 
-            gridColorDialog.ShowDialog();
+            if (gridColorDialog.ShowDialog() != DialogResult.OK) return;
 
             color[2] = gridColorDialog.Color;
 
