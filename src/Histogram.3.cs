@@ -39,9 +39,8 @@ namespace CaldeBex
 
             HistogramColorDialog = new ColorDialog();
             HistogramColorDialog.AllowFullOpen = true;
-            HistogramColorDialog.ShowDialog();
-            // ShowDialog's result is not checked, so Cancel still stores the dialog's current
-            // colour, which is the default colour of this new dialog.
+            if (HistogramColorDialog.ShowDialog() != DialogResult.OK) return;
+            // Only an OK result stores the chosen colour; Cancel keeps the previous one.
             color[0] = HistogramColorDialog.Color;
             lineColorButton.BackColor = color[0];
 
@@ -95,8 +94,8 @@ namespace CaldeBex
         {
             HistogramColorDialog = new ColorDialog();
             HistogramColorDialog.AllowFullOpen = true;
-            HistogramColorDialog.ShowDialog();
-            // Cancel still stores the default colour of the new dialog, as with the line colour.
+            if (HistogramColorDialog.ShowDialog() != DialogResult.OK) return;
+            // Cancel keeps the previous colour, as with the line colour.
             color[1] = HistogramColorDialog.Color;
             gridColorButton.BackColor = color[1];
         }
