@@ -117,6 +117,15 @@ namespace CaldeBex
             // Each item is dequeued and re-enqueued in turn, so after this loop the queue holds
             // the same items in the same order and can be evaluated again.
             count = mathQueueEquation.Count;
+            needSecondValue = 0;
+            needToAdd = 0;
+            needToSub = 0;
+            needToMul = 0;
+            needToDiv = 0;
+            needToMode = 0;
+            var[0] = 0.0;
+            var[1] = 0.0;
+            finalValue = 0.0;
             enCatcher = mathQueueEquation.GetEnumerator();
             typeNames = new string[count];
             objectHolder = new Object[count];
@@ -130,7 +139,8 @@ namespace CaldeBex
                     objectHolder[y] = mathQueueEquation.Dequeue();
                     typeNames[y] = objectHolder[y].GetType().ToString();
                     mathQueueEquation.Enqueue(objectHolder[y]);
-                    test[y] = objectHolder[y];
+                    if (y < test.Length)
+                        test[y] = objectHolder[y];
                 }
                 // A fresh enumerator is taken every pass because the Dequeue/Enqueue above
                 // invalidates the previous one; without this, MoveNext would throw.
@@ -259,8 +269,7 @@ namespace CaldeBex
             }
 
             // This returns the last computed result, or 0.0 if no operator ever fired. The state
-            // fields are not reset, so a second call continues from the previous flags and
-            // operands.
+            // fields are reset at the start of each call, so every call evaluates afresh.
             return finalValue;
             
         }
@@ -319,8 +328,8 @@ namespace CaldeBex
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Object getTest(int x)
         {
-            // Only the first 20 items are kept in test; a queue longer than 20 makes getMath throw
-            // when filling it.
+            // Only the first 20 items are kept in test; later items of a longer queue are not
+            // stored.
             return test[x];
         }
     }
