@@ -486,7 +486,7 @@ namespace CaldeBex
 	
 			fileString2=openDlg1.FileName;
 			
-			if(fileString2.Length>0 || fileString2!="*.par" || fileString2!="*.PAR")
+			if(fileString2.Length>0 && fileString2!="*.par" && fileString2!="*.PAR")
 			{
 				// Finds the position of the last backslash so that only the bare file name is
 				// kept. A path without one (a Linux path) is kept whole: OK loads the file the
