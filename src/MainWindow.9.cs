@@ -307,14 +307,14 @@ namespace CaldeBex
 
         /// <summary>
         /// WriteLine appends its own NewLine as well, so each message goes out followed by two line
-        /// endings. Discarding the input buffer right after the write drops anything received
-        /// before the reply is read.
+        /// endings. Discarding the input buffer before the write drops anything received
+        /// before the command, and no early reply.
         /// </summary>
         public void SendString(string message)
         {
-            serialPort1.WriteLine(message + Environment.NewLine);
             // Clear the in buffer (discarding the out buffer would drop the message not yet sent):
             serialPort1.DiscardInBuffer();
+            serialPort1.WriteLine(message + Environment.NewLine);
         }
         /// <summary>
         /// The pause gives the adapter time to act on the command before anything else is sent.
@@ -457,9 +457,9 @@ namespace CaldeBex
             }
             else if (pidCode == EncryptString.Decrypt("òæß§", "æÄæ¨"))
             {
-                // n / 100 is integer division, so the fractional part is lost before any unit
-                // factor is applied. For example, n = 250 gives 2.
-                tempData = (n / 100);
+                // Division by 100.0 keeps the fraction before any unit factor is applied. For
+                // example, n = 250 gives 2.5.
+                tempData = (n / 100.0);
                 if (English)
                     tempData *= 0.132277357;
             }
@@ -592,18 +592,22 @@ namespace CaldeBex
         {
             colorDialog1 = new ColorDialog();
             colorDialog1.AllowFullOpen = true;
-            colorDialog1.ShowDialog(this);
-            buttonHeaderColor.BackColor = colorDialog1.Color;
-            TormeTra.AnalysisHeaderColor = buttonHeaderColor.BackColor;
+            if (colorDialog1.ShowDialog(this) == DialogResult.OK)
+            {
+                buttonHeaderColor.BackColor = colorDialog1.Color;
+                TormeTra.AnalysisHeaderColor = buttonHeaderColor.BackColor;
+            }
         }
 
         private void buttonFooterColor_Click(object sender, EventArgs e)
         {
             colorDialog1 = new ColorDialog();
             colorDialog1.AllowFullOpen = true;
-            colorDialog1.ShowDialog(this);
-            buttonFooterColor.BackColor = colorDialog1.Color;
-            TormeTra.AnalysisFooterColor = buttonFooterColor.BackColor;
+            if (colorDialog1.ShowDialog(this) == DialogResult.OK)
+            {
+                buttonFooterColor.BackColor = colorDialog1.Color;
+                TormeTra.AnalysisFooterColor = buttonFooterColor.BackColor;
+            }
         }
 
         private void menuItemCaldeBexWebsite_Click(object sender, EventArgs e)
