@@ -371,11 +371,11 @@ public string[] mainTemplateName = { "", "", "", "", "", "", "", "" };
                 // Only the first line of the dealer file is used. It is split on commas, and at
                 // least four fields are needed: field 0 names the dealer and field 3 holds the
                 // dealer URL.
-                FileStream fs2 = new FileStream( holdString2, FileMode.Open );
+                FileStream fs2 = new FileStream( holdString2, FileMode.Open, FileAccess.Read );
                 StreamReader sr2 = new StreamReader( fs2 );
-                // ReadLine returns null on an empty file, so Split then throws
-                // NullReferenceException. The catch below handles only IndexOutOfRangeException.
-                string temp = sr2.ReadLine();
+                // ReadLine returns null on an empty file, so an empty line is used instead. The
+                // catch below handles only IndexOutOfRangeException.
+                string temp = sr2.ReadLine() ?? "";
                 string[] s = temp.Split( ',' );
                 try
                 {
@@ -398,7 +398,7 @@ public string[] mainTemplateName = { "", "", "", "", "", "", "", "" };
             string holdString1 = TormeTra.InstallDirectory + ECo8dAxFuP8Y8VDWW5.m.Ygi2Fh0hm( 87350 );
             if( System.IO.File.Exists( holdString1 ) )
             {
-                FileStream fs1 = new FileStream( holdString1, FileMode.Open );
+                FileStream fs1 = new FileStream( holdString1, FileMode.Open, FileAccess.Read );
                 BinaryReader r1 = new BinaryReader( fs1 );
                 // The first three fields are a byte and two booleans, each one byte in
                 // BinaryReader's format. The dealer contact file is handled separately, so these
