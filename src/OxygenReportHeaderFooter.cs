@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace CaldeBex
@@ -6,6 +7,13 @@ namespace CaldeBex
     public partial class OxygenReportHeaderFooter : Form
     {
         #region Constructor
+
+        private readonly string originalHeader = TormeTra.O2Header;
+        private readonly Color originalHeaderColor = TormeTra.O2HeaderColor;
+        private readonly bool originalHeaderEnabled = TormeTra.O2HeaderEnabled;
+        private readonly string originalFooter = TormeTra.O2Footer;
+        private readonly Color originalFooterColor = TormeTra.O2FooterColor;
+        private readonly bool originalFooterEnabled = TormeTra.O2FooterEnabled;
 
         public OxygenReportHeaderFooter()
         {
@@ -32,7 +40,13 @@ namespace CaldeBex
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            // Closes without WriteConfig; edits made here remain in the in-memory globals.
+            // Closes without WriteConfig; edits made here are reverted in the in-memory globals.
+            TormeTra.O2Header = originalHeader;
+            TormeTra.O2HeaderColor = originalHeaderColor;
+            TormeTra.O2HeaderEnabled = originalHeaderEnabled;
+            TormeTra.O2Footer = originalFooter;
+            TormeTra.O2FooterColor = originalFooterColor;
+            TormeTra.O2FooterEnabled = originalFooterEnabled;
             Close();
         }
 
@@ -63,7 +77,8 @@ namespace CaldeBex
             // one.
             colorDialog1 = new ColorDialog();
             colorDialog1.AllowFullOpen = true;
-            colorDialog1.ShowDialog(this);
+            if (colorDialog1.ShowDialog(this) != DialogResult.OK)
+                return;
             buttonHeaderColor.BackColor = colorDialog1.Color;
             TormeTra.O2HeaderColor = colorDialog1.Color;
         }
@@ -72,7 +87,8 @@ namespace CaldeBex
         {
             colorDialog1 = new ColorDialog();
             colorDialog1.AllowFullOpen = true;
-            colorDialog1.ShowDialog(this);
+            if (colorDialog1.ShowDialog(this) != DialogResult.OK)
+                return;
             buttonFooterColor.BackColor = colorDialog1.Color;
             TormeTra.O2FooterColor = colorDialog1.Color;
         }
