@@ -857,7 +857,7 @@ namespace CaldeBex
 				// The vertical positions in this layout are the same as in the 1280-by-1024
 				// layout, with channel rows from 40 and computed rows from 420, both at a 45-pixel
 				// pitch. Only the horizontal extents and the MIN and MAX columns differ.
-				parTabControl.Size = new System.Drawing.Size(1000, 800);
+				parTabControl.Size = new System.Drawing.Size(1395, 800);
 				parNoteLabel.Size = new System.Drawing.Size(168, 16);
 				parNoteLabel.Location = new System.Drawing.Point(800, 16);
 				parNoteLabel.Font = new System.Drawing.Font("MS Sans Serif", 8F, System.Drawing.FontStyle.Bold);
