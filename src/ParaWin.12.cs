@@ -333,16 +333,26 @@ public partial class ParaWin : System.Windows.Forms.Form
 	   // Cancel discards only the queues for the channel being edited.
 	   mathQueueEquation[whichMathButton].Clear();
  	   mathQueueMaker[whichMathButton].Clear();
-      chan0Math.Text = "";
+      switch (chanEquationNumber)
+      {
+         case 0: chan0Math.Text = ""; break;
+         case 1: chan1Math.Text = ""; break;
+         case 2: chan2Math.Text = ""; break;
+         case 3: chan3Math.Text = ""; break;
+         case 4: chan4Math.Text = ""; break;
+         case 5: chan5Math.Text = ""; break;
+         case 6: chan6Math.Text = ""; break;
+         case 7: chan7Math.Text = ""; break;
+         default: break;
+      }
 	   equationLabel.Text = "";
    }
    private void math0Color_Click(object sender, System.EventArgs e)
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
-      // Slots 8 to 15 of color hold the eight equation plot colours. The colour is stored even
-      // when the dialog is cancelled, in which case it is the dialog's current Color.
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
+      // Slots 8 to 15 of color hold the eight equation plot colours. Cancel keeps the colour.
       color[8] = colorDialog.Color;
       math0Color.BackColor = color[8];
    }
@@ -350,7 +360,7 @@ public partial class ParaWin : System.Windows.Forms.Form
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
       color[9] = colorDialog.Color;
       math1Color.BackColor = color[9];
    }
@@ -358,7 +368,7 @@ public partial class ParaWin : System.Windows.Forms.Form
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
       color[10] = colorDialog.Color;
       math2Color.BackColor = color[10];
    }
@@ -366,7 +376,7 @@ public partial class ParaWin : System.Windows.Forms.Form
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
       color[11] = colorDialog.Color;
       math3Color.BackColor = color[11]; 
    }
@@ -374,7 +384,7 @@ public partial class ParaWin : System.Windows.Forms.Form
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
       color[12] = colorDialog.Color;
       math4Color.BackColor = color[12];
    }
@@ -382,7 +392,7 @@ public partial class ParaWin : System.Windows.Forms.Form
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
       color[13] = colorDialog.Color;
       math5Color.BackColor = color[13];
    }
@@ -390,7 +400,7 @@ public partial class ParaWin : System.Windows.Forms.Form
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
       color[14] = colorDialog.Color;
       math6Color.BackColor = color[14];
    }
@@ -398,7 +408,7 @@ public partial class ParaWin : System.Windows.Forms.Form
    {
       colorDialog = new ColorDialog();
       colorDialog.AllowFullOpen = true;
-      colorDialog.ShowDialog(this);
+      if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
       color[15] = colorDialog.Color;
       math7Color.BackColor = color[15];
    } 
@@ -576,6 +586,8 @@ public partial class ParaWin : System.Windows.Forms.Form
                   MessageBox.Show(ErrorMessage, "Identify Protocol Error",
                      MessageBoxButtons.OK, MessageBoxIcon.Error);
 
+                  TormeTra.CloseDevice(TormeTra.DeviceID);
+                  TormeTra.DeviceToUse = null;
                   Cursor = Cursors.Default;
 
                   return;
@@ -622,9 +634,20 @@ public partial class ParaWin : System.Windows.Forms.Form
             TormeTra.ExtendedProtocolID = TormeTra.ProtocolID;
          }
 
-			// The connected state and buttons are updated before Connect is called, and the
-			// Connect and StartMsgFilter results are not checked. A failed connect still shows as
-			// connected.
+			// Connect is called first, and the connected state and buttons are updated only when
+			// it succeeds. The StartMsgFilter result is not checked.
+			Result = TormeTra.Connect(TormeTra.DeviceID,
+				TormeTra.ProtocolID,
+				TormeTra.Flags,
+				TormeTra.BaudRate,
+				ref TormeTra.ChanID);
+			if (Result != 0)
+			{
+				MessageBox.Show("Error attempting to connect. \nError = 0x" + Result.ToString(),
+					"Connect Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				Cursor = Cursors.Default;
+				return;
+			}
 			TormeTra.Connected = true;
 			menuItemConnect.Checked = true;
 			menuItemConnect.Enabled = false;
@@ -635,11 +658,6 @@ public partial class ParaWin : System.Windows.Forms.Form
             buttonConnect.ForeColor = System.Drawing.Color.White;
             buttonConnect.Text = "Disconnect";
 
-			Result = TormeTra.Connect(TormeTra.DeviceID,
-				TormeTra.ProtocolID,
-				TormeTra.Flags,
-				TormeTra.BaudRate,
-				ref TormeTra.ChanID);
 			// The message filter is started on the channel ID filled in by Connect, so this call
 			// must come after Connect.
 			Result = TormeTra.StartMsgFilter(TormeTra.ChanID,
