@@ -29,7 +29,7 @@ namespace CaldeBex
 			// A field that was not edited or was left empty keeps its stored limit.
 			if (((TextBox)sender).Modified & ((TextBox)sender).Text != "")
 			{
-				bool TextValid = Int32.TryParse(((TextBox)sender).Text, out int32Val);
+				bool TextValid = Int32.TryParse(((TextBox)sender).Text, out int32Val) && int32Val >= Int16.MinValue && int32Val <= Int16.MaxValue;
 				if (! TextValid)
 				{
 					MessageBox.Show ("You must enter an integer value in the Min/Max field", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -38,9 +38,9 @@ namespace CaldeBex
 
 				if (MaxOrMin == "Min")
 				{
-					// TryParse accepts any Int32, but Convert.ToInt16 throws OverflowException for
-					// values outside -32768 to 32767, so a large integer passes the check and
-					// fails here.
+					// TryParse accepts any Int32, so the check above also limits the value to
+					// -32768 to 32767, the range Convert.ToInt16 accepts without
+					// OverflowException.
 					TormeTra.ChannelMin[id] = Convert.ToInt16(((TextBox)sender).Text);
 					switch (id)
 					{
