@@ -54,7 +54,7 @@ namespace CaldeBex
 			parOpenFile.FileName = "";
 			if( parOpenFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
-				FileStream paraFile = new FileStream(parOpenFile.FileName,FileMode.Open);
+				FileStream paraFile = new FileStream(parOpenFile.FileName,FileMode.Open, FileAccess.Read);
 				BinaryReader paraReader = new BinaryReader(paraFile);
 
 				//Version number
@@ -291,7 +291,7 @@ namespace CaldeBex
 					// Writes the fields in the same order the load loop reads them: mode, PID,
 					// byte count, description, metric min/max/units, English min/max/units,
 					// acronym.
-					paraWriter.Write(Convert.ToByte(PIDlist[index].Mode));//Mode
+					paraWriter.Write(Convert.ToByte(PIDlist[index].Mode, 16));//Mode
 
 					paraWriter.Write(PIDlist[index].PID);//PID number
 
