@@ -17,7 +17,7 @@ namespace CaldeBex
             this.colorDialog = new ColorDialog();
             this.colorDialog.AllowFullOpen = true;
             // Modal and owned by this window, so the lines below run only after the picker closes.
-            this.colorDialog.ShowDialog(this);
+            if (this.colorDialog.ShowDialog(this) != DialogResult.OK) return;
             this.color[3] = this.colorDialog.Color;
             // The button shows the same value that was stored for the plot.
             this.chan3Color.BackColor = this.color[3];
@@ -27,7 +27,7 @@ namespace CaldeBex
         {
             this.colorDialog = new ColorDialog();
             this.colorDialog.AllowFullOpen = true;
-            this.colorDialog.ShowDialog(this);
+            if (this.colorDialog.ShowDialog(this) != DialogResult.OK) return;
             this.color[4] = this.colorDialog.Color;
             this.chan4Color.BackColor = this.color[4];
         }
@@ -36,7 +36,7 @@ namespace CaldeBex
         {
             this.colorDialog = new ColorDialog();
             this.colorDialog.AllowFullOpen = true;
-            this.colorDialog.ShowDialog(this);
+            if (this.colorDialog.ShowDialog(this) != DialogResult.OK) return;
             this.color[5] = this.colorDialog.Color;
             this.chan5Color.BackColor = this.color[5];
         }
@@ -45,7 +45,7 @@ namespace CaldeBex
         {
             this.colorDialog = new ColorDialog();
             this.colorDialog.AllowFullOpen = true;
-            this.colorDialog.ShowDialog(this);
+            if (this.colorDialog.ShowDialog(this) != DialogResult.OK) return;
             this.color[6] = this.colorDialog.Color;
             this.chan6Color.BackColor = this.color[6];
         }
@@ -54,7 +54,7 @@ namespace CaldeBex
         {
             this.colorDialog = new ColorDialog();
             this.colorDialog.AllowFullOpen = true;
-            this.colorDialog.ShowDialog(this);
+            if (this.colorDialog.ShowDialog(this) != DialogResult.OK) return;
             this.color[7] = this.colorDialog.Color;
             this.chan7Color.BackColor = this.color[7];
         }
