@@ -354,7 +354,7 @@ namespace CaldeBex
 				
 				mathQueueMaker[whichMathButton].Clear();
 				
-				if (holder != 0)
+				if (mathEquationCount[0] != 0)
 					mathQueueEquation[whichMathButton].Enqueue(holder);
 			}		
 		
@@ -425,7 +425,7 @@ namespace CaldeBex
 				
 				mathQueueMaker[whichMathButton].Clear();
 				
-				if (holder != 0)
+				if (mathEquationCount[0] != 0)
 					mathQueueEquation[whichMathButton].Enqueue(holder);					
 			}			
 		 
@@ -508,7 +508,7 @@ namespace CaldeBex
 				
 				mathQueueMaker[whichMathButton].Clear();
 				
-				if (holder != 0)
+				if (mathEquationCount[0] != 0)
 					mathQueueEquation[whichMathButton].Enqueue(holder);
 			}	
 
@@ -564,7 +564,7 @@ namespace CaldeBex
 				
 				mathQueueMaker[whichMathButton].Clear();
 				
-				if (holder != 0)
+				if (mathEquationCount[0] != 0)
 					mathQueueEquation[whichMathButton].Enqueue(holder);			
 			}			
 		
@@ -680,7 +680,7 @@ namespace CaldeBex
 				
 				mathQueueMaker[whichMathButton].Clear();
 				
-				if (holder != 0)
+				if (mathEquationCount[0] != 0)
 					mathQueueEquation[whichMathButton].Enqueue(holder);			
 			}			
 		
