@@ -660,7 +660,7 @@ namespace CaldeBex
 				// the same state again. If the switch is absent, the checkbox keeps its designer
 				// value.
 				if (commandArgs[i].ToLower() == "/voicesoff")
-					checkBoxSoundOff.Checked = false;
+					checkBoxSoundOff.Checked = true;
 			}
 		}
 	}
