@@ -47,6 +47,12 @@ namespace CaldeBex
                     // one box appears on each tick after the previous one is closed.
                     MessageBox.Show("The file has no error information.", "Info", MessageBoxButtons.OK);
                 }
+                // A failed read leaves every field at its last value for this tick.
+                if (errorInfo.Value != MccDaq.ErrorInfo.ErrorCode.NoErrors)
+                {
+                    timer1.Start();
+                    return;
+                }
 
                 // Chan only picks which channel is shown from the sample above and handled first.
                 // Every case still refreshes all eight channels, reading the other seven again in
