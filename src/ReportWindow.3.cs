@@ -788,41 +788,6 @@ namespace CaldeBex
              maxStats[7] = Convert.ToDouble(valueHolder7[i]);
             }//end of if
 
-            // min and max are never updated by the scan, so these labels show values scaled from
-            // the start sentinels. Any matching equation block after the loop overwrites mathMin7
-            // and mathMax7.
-            max[7] *= 1.0001;
-            min[7] *= 1.0001;
-
-            this.mathMin7.Text = min[7].ToString();
-            this.mathMax7.Text = max[7].ToString();
-
-            if(max[7].ToString().IndexOf('.') == -1)
-            {
-             this.mathMax7.Text = max[7].ToString();
-            }//end of if
-
-            else if(max[7].ToString().IndexOf('.') > -1)
-            {
-             // Keeps one digit after the point and truncates rather than rounds, so 12.379 becomes
-             // "12.3".
-             stringHolder[7] = max[7].ToString().Substring(0, max[7].ToString().IndexOf('.')+2);
-             this.mathMax7.Text = stringHolder[7];
-             stringHolder[7] = null;
-            }//end of else if
-
-            if(min[7].ToString().IndexOf('.') == -1)
-            {
-             this.mathMin7.Text = min[7].ToString();
-            }//end of if
-
-            else if(min[7].ToString().IndexOf('.') > -1)
-            {
-             stringHolder[7] = min[7].ToString().Substring(0, min[7].ToString().IndexOf('.')+2);
-             this.mathMin7.Text = stringHolder[7];
-             stringHolder[7] = null;
-            }//end of else if
-
            }//end of else if
 
            if((hasMath[0] == true) && (channelSelected[0] == name[7]))
