@@ -144,7 +144,7 @@ namespace CaldeBex
                     mathStringHolder[1] = mathStringHolder[1] + "---------------------------------------------";
                     // Derived mean 1 keeps four decimals. For example, 3.1415926 is shown as
                     // 3.1415.
-                    mathStringHolder[1] = mathMeanAdder[1].ToString().Substring(0, mathStringHolder[1].IndexOf('.') + 5);
+                    mathStringHolder[1] = mathMeanAdder[1].ToString().Substring(0, Math.Min(mathMeanAdder[1].ToString().Length, mathStringHolder[1].IndexOf('.') + 5));
                     mathMean1.Text = mathStringHolder[1];
                 }
                 mathStringHolder[1] = null;
@@ -170,7 +170,7 @@ namespace CaldeBex
                     mathStringHolder[2] = mathStringHolder[2] + "---------------------------------------------";
                     // Derived means 2 to 7 keep two decimals. For example, 5.6789 is shown as
                     // 5.67.
-                    mathStringHolder[2] = mathMeanAdder[2].ToString().Substring(0, mathStringHolder[2].IndexOf('.') + 3);
+                    mathStringHolder[2] = mathMeanAdder[2].ToString().Substring(0, Math.Min(mathMeanAdder[2].ToString().Length, mathStringHolder[2].IndexOf('.') + 3));
                     mathMean2.Text = mathStringHolder[2];
                 }
                 mathStringHolder[2] = null;
@@ -194,7 +194,7 @@ namespace CaldeBex
                 if (mathMeanAdder[3].ToString().IndexOf('.') > -1)
                 {
                     mathStringHolder[3] = mathStringHolder[3] + "---------------------------------------------";
-                    mathStringHolder[3] = mathMeanAdder[3].ToString().Substring(0, mathStringHolder[3].IndexOf('.') + 3);
+                    mathStringHolder[3] = mathMeanAdder[3].ToString().Substring(0, Math.Min(mathMeanAdder[3].ToString().Length, mathStringHolder[3].IndexOf('.') + 3));
                     mathMean3.Text = mathStringHolder[3];
                 }
                 mathStringHolder[3] = null;
@@ -218,7 +218,7 @@ namespace CaldeBex
                 if (mathMeanAdder[4].ToString().IndexOf('.') > -1)
                 {
                     mathStringHolder[4] = mathStringHolder[4] + "---------------------------------------------";
-                    mathStringHolder[4] = mathMeanAdder[4].ToString().Substring(0, mathStringHolder[4].IndexOf('.') + 3);
+                    mathStringHolder[4] = mathMeanAdder[4].ToString().Substring(0, Math.Min(mathMeanAdder[4].ToString().Length, mathStringHolder[4].IndexOf('.') + 3));
                     mathMean4.Text = mathStringHolder[4];
                 }
                 mathStringHolder[4] = null;
@@ -242,7 +242,7 @@ namespace CaldeBex
                 if (mathMeanAdder[5].ToString().IndexOf('.') > -1)
                 {
                     mathStringHolder[5] = mathStringHolder[5] + "---------------------------------------------";
-                    mathStringHolder[5] = mathMeanAdder[5].ToString().Substring(0, mathStringHolder[5].IndexOf('.') + 3);
+                    mathStringHolder[5] = mathMeanAdder[5].ToString().Substring(0, Math.Min(mathMeanAdder[5].ToString().Length, mathStringHolder[5].IndexOf('.') + 3));
                     mathMean5.Text = mathStringHolder[5];
                 }
                 mathStringHolder[5] = null;
@@ -266,7 +266,7 @@ namespace CaldeBex
                 if (mathMeanAdder[6].ToString().IndexOf('.') > -1)
                 {
                     mathStringHolder[6] = mathStringHolder[6] + "---------------------------------------------";
-                    mathStringHolder[6] = mathMeanAdder[6].ToString().Substring(0, mathStringHolder[6].IndexOf('.') + 3);
+                    mathStringHolder[6] = mathMeanAdder[6].ToString().Substring(0, Math.Min(mathMeanAdder[6].ToString().Length, mathStringHolder[6].IndexOf('.') + 3));
                     mathMean6.Text = mathStringHolder[6];
                 }
                 mathStringHolder[6] = null;
@@ -290,7 +290,7 @@ namespace CaldeBex
                 if (mathMeanAdder[7].ToString().IndexOf('.') > -1)
                 {
                     mathStringHolder[7] = mathStringHolder[7] + "---------------------------------------------";
-                    mathStringHolder[7] = mathMeanAdder[7].ToString().Substring(0, mathStringHolder[7].IndexOf('.') + 3);
+                    mathStringHolder[7] = mathMeanAdder[7].ToString().Substring(0, Math.Min(mathMeanAdder[7].ToString().Length, mathStringHolder[7].IndexOf('.') + 3));
                     mathMean7.Text = mathStringHolder[7];
                 }
                 mathStringHolder[7] = null;
@@ -457,7 +457,7 @@ namespace CaldeBex
             {
                 // The cut ends two characters past the point, which keeps two decimals. For
                 // example, 1.63299 is shown as 1.63.
-                stringHolder[0] = standardDeviation[0].ToString().Substring(0, standardDeviation[0].ToString().IndexOf('.') + 3);
+                stringHolder[0] = standardDeviation[0].ToString().Substring(0, Math.Min(standardDeviation[0].ToString().Length, standardDeviation[0].ToString().IndexOf('.') + 3));
                 SD0.Text = stringHolder[0];
             }
             // Derived deviations use the same two-decimal cut as the recorded ones.
@@ -468,7 +468,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[0].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[0] = mathStandardDeviation[0].ToString().Substring(0, mathStandardDeviation[0].ToString().IndexOf('.') + 3);
+                mathStringHolder[0] = mathStandardDeviation[0].ToString().Substring(0, Math.Min(mathStandardDeviation[0].ToString().Length, mathStandardDeviation[0].ToString().IndexOf('.') + 3));
                 mathSD0.Text = mathStringHolder[0];
             }
             if (standardDeviation[1].ToString().IndexOf('.') == -1)
@@ -478,7 +478,7 @@ namespace CaldeBex
             else
             if (standardDeviation[1].ToString().IndexOf('.') > -1)
             {
-                stringHolder[1] = standardDeviation[1].ToString().Substring(0, standardDeviation[1].ToString().IndexOf('.') + 3);
+                stringHolder[1] = standardDeviation[1].ToString().Substring(0, Math.Min(standardDeviation[1].ToString().Length, standardDeviation[1].ToString().IndexOf('.') + 3));
                 SD1.Text = stringHolder[1];
             }
             if (mathStandardDeviation[1].ToString().IndexOf('.') == -1)
@@ -488,7 +488,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[1].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[1] = mathStandardDeviation[1].ToString().Substring(0, mathStandardDeviation[1].ToString().IndexOf('.') + 3);
+                mathStringHolder[1] = mathStandardDeviation[1].ToString().Substring(0, Math.Min(mathStandardDeviation[1].ToString().Length, mathStandardDeviation[1].ToString().IndexOf('.') + 3));
                 mathSD1.Text = mathStringHolder[1];
             }
             if (standardDeviation[2].ToString().IndexOf('.') == -1)
@@ -498,7 +498,7 @@ namespace CaldeBex
             else
             if (standardDeviation[2].ToString().IndexOf('.') > -1)
             {
-                stringHolder[2] = standardDeviation[2].ToString().Substring(0, standardDeviation[2].ToString().IndexOf('.') + 3);
+                stringHolder[2] = standardDeviation[2].ToString().Substring(0, Math.Min(standardDeviation[2].ToString().Length, standardDeviation[2].ToString().IndexOf('.') + 3));
                 SD2.Text = stringHolder[2];
             }
             if (mathStandardDeviation[2].ToString().IndexOf('.') == -1)
@@ -508,7 +508,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[2].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[2] = mathStandardDeviation[2].ToString().Substring(0, mathStandardDeviation[2].ToString().IndexOf('.') + 3);
+                mathStringHolder[2] = mathStandardDeviation[2].ToString().Substring(0, Math.Min(mathStandardDeviation[2].ToString().Length, mathStandardDeviation[2].ToString().IndexOf('.') + 3));
                 mathSD2.Text = mathStringHolder[2];
             }
             if (standardDeviation[3].ToString().IndexOf('.') == -1)
@@ -518,7 +518,7 @@ namespace CaldeBex
             else
             if (standardDeviation[3].ToString().IndexOf('.') > -1)
             {
-                stringHolder[3] = standardDeviation[3].ToString().Substring(0, standardDeviation[3].ToString().IndexOf('.') + 3);
+                stringHolder[3] = standardDeviation[3].ToString().Substring(0, Math.Min(standardDeviation[3].ToString().Length, standardDeviation[3].ToString().IndexOf('.') + 3));
                 SD3.Text = stringHolder[3];
             }
             if (mathStandardDeviation[3].ToString().IndexOf('.') == -1)
@@ -528,7 +528,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[3].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[3] = mathStandardDeviation[3].ToString().Substring(0, mathStandardDeviation[3].ToString().IndexOf('.') + 3);
+                mathStringHolder[3] = mathStandardDeviation[3].ToString().Substring(0, Math.Min(mathStandardDeviation[3].ToString().Length, mathStandardDeviation[3].ToString().IndexOf('.') + 3));
                 mathSD3.Text = mathStringHolder[3];
             }
             if (standardDeviation[4].ToString().IndexOf('.') == -1)
@@ -538,7 +538,7 @@ namespace CaldeBex
             else
             if (standardDeviation[4].ToString().IndexOf('.') > -1)
             {
-                stringHolder[4] = standardDeviation[4].ToString().Substring(0, standardDeviation[4].ToString().IndexOf('.') + 3);
+                stringHolder[4] = standardDeviation[4].ToString().Substring(0, Math.Min(standardDeviation[4].ToString().Length, standardDeviation[4].ToString().IndexOf('.') + 3));
                 SD4.Text = stringHolder[4];
             }
             if (mathStandardDeviation[4].ToString().IndexOf('.') == -1)
@@ -548,7 +548,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[4].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[4] = mathStandardDeviation[4].ToString().Substring(0, mathStandardDeviation[4].ToString().IndexOf('.') + 3);
+                mathStringHolder[4] = mathStandardDeviation[4].ToString().Substring(0, Math.Min(mathStandardDeviation[4].ToString().Length, mathStandardDeviation[4].ToString().IndexOf('.') + 3));
                 mathSD4.Text = mathStringHolder[4];
             }
             if (standardDeviation[5].ToString().IndexOf('.') == -1)
@@ -558,7 +558,7 @@ namespace CaldeBex
             else
             if (standardDeviation[5].ToString().IndexOf('.') > -1)
             {
-                stringHolder[5] = standardDeviation[5].ToString().Substring(0, standardDeviation[5].ToString().IndexOf('.') + 3);
+                stringHolder[5] = standardDeviation[5].ToString().Substring(0, Math.Min(standardDeviation[5].ToString().Length, standardDeviation[5].ToString().IndexOf('.') + 3));
                 SD5.Text = stringHolder[5];
             }
             if (mathStandardDeviation[5].ToString().IndexOf('.') == -1)
@@ -568,7 +568,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[5].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[5] = mathStandardDeviation[5].ToString().Substring(0, mathStandardDeviation[5].ToString().IndexOf('.') + 3);
+                mathStringHolder[5] = mathStandardDeviation[5].ToString().Substring(0, Math.Min(mathStandardDeviation[5].ToString().Length, mathStandardDeviation[5].ToString().IndexOf('.') + 3));
                 mathSD5.Text = mathStringHolder[5];
             }
             if (standardDeviation[6].ToString().IndexOf('.') == -1)
@@ -578,7 +578,7 @@ namespace CaldeBex
             else
             if (standardDeviation[6].ToString().IndexOf('.') > -1)
             {
-                stringHolder[6] = standardDeviation[6].ToString().Substring(0, standardDeviation[6].ToString().IndexOf('.') + 3);
+                stringHolder[6] = standardDeviation[6].ToString().Substring(0, Math.Min(standardDeviation[6].ToString().Length, standardDeviation[6].ToString().IndexOf('.') + 3));
                 SD6.Text = stringHolder[6];
             }
             if (mathStandardDeviation[6].ToString().IndexOf('.') == -1)
@@ -588,7 +588,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[6].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[6] = mathStandardDeviation[6].ToString().Substring(0, mathStandardDeviation[6].ToString().IndexOf('.') + 3);
+                mathStringHolder[6] = mathStandardDeviation[6].ToString().Substring(0, Math.Min(mathStandardDeviation[6].ToString().Length, mathStandardDeviation[6].ToString().IndexOf('.') + 3));
                 mathSD6.Text = mathStringHolder[6];
             }
             if (standardDeviation[7].ToString().IndexOf('.') == -1)
@@ -598,7 +598,7 @@ namespace CaldeBex
             else
             if (standardDeviation[7].ToString().IndexOf('.') > -1)
             {
-                stringHolder[7] = standardDeviation[7].ToString().Substring(0, standardDeviation[7].ToString().IndexOf('.') + 3);
+                stringHolder[7] = standardDeviation[7].ToString().Substring(0, Math.Min(standardDeviation[7].ToString().Length, standardDeviation[7].ToString().IndexOf('.') + 3));
                 SD7.Text = stringHolder[7];
             }
             if (mathStandardDeviation[7].ToString().IndexOf('.') == -1)
@@ -608,7 +608,7 @@ namespace CaldeBex
             else
             if (mathStandardDeviation[7].ToString().IndexOf('.') > -1)
             {
-                mathStringHolder[7] = mathStandardDeviation[7].ToString().Substring(0, mathStandardDeviation[7].ToString().IndexOf('.') + 3);
+                mathStringHolder[7] = mathStandardDeviation[7].ToString().Substring(0, Math.Min(mathStandardDeviation[7].ToString().Length, mathStandardDeviation[7].ToString().IndexOf('.') + 3));
                 mathSD7.Text = mathStringHolder[7];
             }
         }
