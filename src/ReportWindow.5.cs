@@ -48,8 +48,8 @@ namespace CaldeBex
         private void picOKButton_Click(object sender, EventArgs e)
         {
             picPage = 0;
-            // dataButtonClick0 is also set by the save and open dialogs, so a prior successful
-            // save or open counts as an OK here and copies openData1.FileName into slot 0.
+            // dataButtonClick0 holds the result of the picture 1 dialog; the save and open
+            // dialogs keep their own results.
             if (dataButtonClick0.Equals(DialogResult.OK))
             {
                 reportPicControl1.picFileName[0] = openData1.FileName;
@@ -108,8 +108,8 @@ namespace CaldeBex
             reportSaveData = new SaveFileDialog();
             reportSaveData.Filter = StringLiterals.ReportWindow3 + StringLiterals.AllFiles;
             reportSaveData.InitialDirectory = TormeTra.DataFileDirectory;
-            dataButtonClick0 = reportSaveData.ShowDialog();
-            if (dataButtonClick0.Equals(DialogResult.OK))
+            DialogResult saveResult = reportSaveData.ShowDialog();
+            if (saveResult.Equals(DialogResult.OK))
             {
                 // The write order below is the file format: OpenReport_Click reads the same fields
                 // with ReadString in exactly this order, so adding, removing or moving any Write
@@ -273,8 +273,8 @@ namespace CaldeBex
             openData = new OpenFileDialog();
             openData.Filter = StringLiterals.ReportWindow9;
             openData.InitialDirectory = TormeTra.DataFileDirectory;
-            dataButtonClick0 = openData.ShowDialog();
-            if (dataButtonClick0.Equals(DialogResult.OK))
+            DialogResult openResult = openData.ShowDialog();
+            if (openResult.Equals(DialogResult.OK))
             {
                 // The reader consumes the stream in the exact sequence SaveReport_Click wrote it;
                 // a file that ends early throws EndOfStreamException partway through, leaving the
@@ -421,7 +421,7 @@ namespace CaldeBex
                 string tempPic;
                 tempPic = openReader.ReadString();
                 // A value other than the empty-slot marker is taken as a picture path; slots that
-                // match the marker keep whatever picture state the window already had.
+                // match the marker are marked as holding no picture.
                 if (tempPic != StringLiterals.ReportWindow13)
                 {
                     picPage = 0;
@@ -432,6 +432,8 @@ namespace CaldeBex
                     openData1.FileName = tempPic;
                     reportPicControl1.havePicture[0] = 1;
                 }
+                else
+                { reportPicControl1.havePicture[0] = 0; }
                 tempPic = openReader.ReadString();
                 if (tempPic != StringLiterals.ReportWindow14)
                 {
@@ -440,6 +442,8 @@ namespace CaldeBex
                     openData2.FileName = tempPic;
                     reportPicControl1.havePicture[1] = 1;
                 }
+                else
+                { reportPicControl1.havePicture[1] = 0; }
                 tempPic = openReader.ReadString();
                 if (tempPic != StringLiterals.ReportWindow15)
                 {
@@ -448,6 +452,8 @@ namespace CaldeBex
                     openData3.FileName = tempPic;
                     reportPicControl1.havePicture[2] = 1;
                 }
+                else
+                { reportPicControl1.havePicture[2] = 0; }
                 tempPic = openReader.ReadString();
                 if (tempPic != StringLiterals.ReportWindow16)
                 {
@@ -457,6 +463,8 @@ namespace CaldeBex
                     reportPicControl1.havePicture[3] = 1;
 
                 }
+                else
+                { reportPicControl1.havePicture[3] = 0; }
                 // Stored in startTimeStampString so that a later save writes this same stamp back.
                 startTimeStampString = this.openReader.ReadString();
                 this.timeStamp.Text = startTimeStampString;
