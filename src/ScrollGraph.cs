@@ -431,6 +431,7 @@ namespace CaldeBex
 			RTAlarmIndicator alarmminmax0 = new RTAlarmIndicator(yaxis, dataPlot0);
 			alarmminmax0.AlarmIndicatorMode = 2;
 			alarmminmax0.ChartObjClipping = 2;
+			chartVu.AddChartObject(alarmminmax0);
         }
 
 		private void InitializeScrollGraph1()
@@ -591,6 +592,7 @@ namespace CaldeBex
 			RTAlarmIndicator alarmminmax1 = new RTAlarmIndicator(yaxis, dataPlot1);
 			alarmminmax1.AlarmIndicatorMode = 2;
 			alarmminmax1.ChartObjClipping = 2;
+			chartvu.AddChartObject(alarmminmax1);
 		}
 
 			private void InitializeScrollGraph2()
@@ -748,6 +750,7 @@ namespace CaldeBex
 				RTAlarmIndicator alarmminmax2 = new RTAlarmIndicator(yaxis2, dataPlot2);
 				alarmminmax2.AlarmIndicatorMode = 2;
 				alarmminmax2.ChartObjClipping = 2;
+				chartvu.AddChartObject(alarmminmax2);
 			}
 
 				private void InitializeScrollGraph3()
@@ -905,6 +908,7 @@ namespace CaldeBex
 					RTAlarmIndicator alarmminmax3 = new RTAlarmIndicator(yaxis3, dataPlot3);
 					alarmminmax3.AlarmIndicatorMode = 2;
 					alarmminmax3.ChartObjClipping = 2;
+					chartvu.AddChartObject(alarmminmax3);
 				}
 
 					private void InitializeScrollGraph4()
@@ -1062,6 +1066,7 @@ namespace CaldeBex
 						RTAlarmIndicator alarmminmax4 = new RTAlarmIndicator(yaxis5, dataPlot4);
 						alarmminmax4.AlarmIndicatorMode = 2;
 						alarmminmax4.ChartObjClipping = 2;
+						chartvu.AddChartObject(alarmminmax4);
 					}
 
 						private void InitializeScrollGraph5()
@@ -1219,6 +1224,7 @@ namespace CaldeBex
 							RTAlarmIndicator alarmminmax5 = new RTAlarmIndicator(yaxis6, dataPlot5);
 							alarmminmax5.AlarmIndicatorMode = 2;
 							alarmminmax5.ChartObjClipping = 2;
+							chartvu.AddChartObject(alarmminmax5);
 						}
 
 							private void InitializeScrollGraph6()
@@ -1376,6 +1382,7 @@ namespace CaldeBex
 								RTAlarmIndicator alarmminmax6 = new RTAlarmIndicator(yaxis7, dataPlot6);
 								alarmminmax6.AlarmIndicatorMode = 2;
 								alarmminmax6.ChartObjClipping = 2;
+								chartvu.AddChartObject(alarmminmax6);
 							}
 
 								private void InitializeScrollGraph7()
@@ -1533,6 +1540,7 @@ namespace CaldeBex
 									RTAlarmIndicator alarmminmax7 = new RTAlarmIndicator(yaxis8, dataPlot7);
 									alarmminmax7.AlarmIndicatorMode = 2;
 									alarmminmax7.ChartObjClipping = 2;
+									chartvu.AddChartObject(alarmminmax7);
 								}
 
 							/*********************************************************************************
@@ -1775,6 +1783,7 @@ namespace CaldeBex
 			 */
 			if (combineGraph == 0)
 			{
+				chartVu.ResetChartObjectList();
 				// In thermocouple mode the tempChanSelected flags choose the charts instead of
 				// able, so a channel only shows if it is selected as a thermocouple.
 				if (thermo == false)
