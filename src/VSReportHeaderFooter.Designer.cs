@@ -19,10 +19,23 @@ namespace CaldeBex
         private System.Windows.Forms.Label labelHeader;
         public System.Windows.Forms.TextBox textBoxFooter;
         public System.Windows.Forms.TextBox textBoxHeader;
+        private string originalHeader;
+        private System.Drawing.Color originalHeaderColor;
+        private bool originalHeaderEnabled;
+        private string originalFooter;
+        private System.Drawing.Color originalFooterColor;
+        private bool originalFooterEnabled;
 
         public VSReportHeaderFooter()
         {
             this.InitializeComponent();
+
+            this.originalHeader = TormeTra.VSHeader;
+            this.originalHeaderColor = TormeTra.VSHeaderColor;
+            this.originalHeaderEnabled = TormeTra.VSHeaderEnabled;
+            this.originalFooter = TormeTra.VSFooter;
+            this.originalFooterColor = TormeTra.VSFooterColor;
+            this.originalFooterEnabled = TormeTra.VSFooterEnabled;
 
             this.textBoxHeader.Text = TormeTra.VSHeader;
             this.buttonHeaderColor.BackColor = TormeTra.VSHeaderColor;
@@ -38,6 +51,12 @@ namespace CaldeBex
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
+            TormeTra.VSHeader = this.originalHeader;
+            TormeTra.VSHeaderColor = this.originalHeaderColor;
+            TormeTra.VSHeaderEnabled = this.originalHeaderEnabled;
+            TormeTra.VSFooter = this.originalFooter;
+            TormeTra.VSFooterColor = this.originalFooterColor;
+            TormeTra.VSFooterEnabled = this.originalFooterEnabled;
             this.Close();
         }
 
@@ -64,7 +83,10 @@ namespace CaldeBex
         {
             this.colorDialog1 = new System.Windows.Forms.ColorDialog();
             this.colorDialog1.AllowFullOpen = true;
-            this.colorDialog1.ShowDialog(this);
+            if (this.colorDialog1.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
 
             this.buttonHeaderColor.BackColor = this.colorDialog1.Color;
             TormeTra.VSHeaderColor = this.colorDialog1.Color;
@@ -74,7 +96,10 @@ namespace CaldeBex
         {
             this.colorDialog1 = new System.Windows.Forms.ColorDialog();
             this.colorDialog1.AllowFullOpen = true;
-            this.colorDialog1.ShowDialog(this);
+            if (this.colorDialog1.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
 
             this.buttonFooterColor.BackColor = this.colorDialog1.Color;
             TormeTra.VSFooterColor = this.colorDialog1.Color;
