@@ -128,6 +128,7 @@ namespace CaldeBex
             this.radioButtonTab.TabStop = true;
             this.radioButtonTab.Text = "Tab";
             this.radioButtonTab.UseVisualStyleBackColor = true;
+            this.radioButtonTab.CheckedChanged += new System.EventHandler(this.DelimiterRadioButton_CheckedChanged);
             // 
             // radioButtonSpace
             // 
@@ -317,12 +318,12 @@ namespace CaldeBex
             ListViewInitialize();
 
             string line = null;
-            FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open);
+            FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             StreamReader sr = new StreamReader(fs);
 
-            line = sr.ReadLine();
+            line = sr.ReadLine() ?? "";
             // A trailing delimiter is dropped, so "1,2,3," splits into three fields and not four.
-            if (line[line.Length - 1] == delimiter)
+            if (line.Length > 0 && line[line.Length - 1] == delimiter)
             {
                 line = line.Remove(line.Length - 1, 1);
             }
@@ -350,7 +351,7 @@ namespace CaldeBex
             while (sr.Peek() != -1)
             {
                 line = sr.ReadLine();
-                if (line[line.Length - 1] == delimiter) { line = line.Remove(line.Length - 1, 1); }
+                if (line.Length > 0 && line[line.Length - 1] == delimiter) { line = line.Remove(line.Length - 1, 1); }
                 string[] items = line.Split(new char[] { delimiter });
 
                 ListViewItem lvi = new ListViewItem(items[0]);
@@ -391,7 +392,8 @@ namespace CaldeBex
             {
                 delimiter = '\t';
             }
-            GeneratePreview();
+            if (File.Exists(openFileDialog1.FileName))
+                GeneratePreview();
         }
 
         private void buttonRegeneratePreview_Click(object sender, EventArgs e)
@@ -457,7 +459,8 @@ namespace CaldeBex
 
         private void ParameterChanged(object sender, System.EventArgs e)
         {
-            GeneratePreview();
+            if (File.Exists(openFileDialog1.FileName))
+                GeneratePreview();
         }
 
         /// <summary>
@@ -502,7 +505,7 @@ namespace CaldeBex
 
             string line = null;
             int width = 0; // the width of the table
-            int session = 5;
+            int session = 1;
             int sessionsInFile = 1;
 
             string targetstring = "\"SessionNumber\"";
@@ -511,7 +514,7 @@ namespace CaldeBex
             string[] items;
 
    
-            FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open);
+            FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             StreamReader sr = new StreamReader(fs, System.Text.Encoding.Default);
 
             // Session markers are matched in sequence: first the bare "SessionNumber" line, then
@@ -540,6 +543,9 @@ namespace CaldeBex
                 }
                 else
                 {
+                    dialog.Dispose();
+                    sr.Close();
+                    fs.Close();
                     this.Cursor = Cursors.Default;
                     return;
                 }
@@ -593,6 +599,9 @@ namespace CaldeBex
             if (itemsFirstLine.Length > 9)
             {
                 MessageBox.Show("You can have a maximum of 9 Channels\n Please collect 9 channels first", "CaldeBex DataPro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                sr.Close();
+                fs.Close();
+                this.Cursor = Cursors.Default;
                 return;
             }
             
