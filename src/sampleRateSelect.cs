@@ -484,7 +484,13 @@ namespace CaldeBex
             // leaves the rate field alone.
             if (textBoxTimeInterval.Modified == true)
             {
-                TimeInterval = System.Convert.ToDouble(textBoxTimeInterval.Text);
+                double parsedInterval;
+                if (!double.TryParse(textBoxTimeInterval.Text, out parsedInterval))
+                {
+                    textBoxTimeInterval.Text = System.Convert.ToString(TimeInterval);
+                    return;
+                }
+                TimeInterval = parsedInterval;
 
                 // limiting sampling rate to 20 samples per second
                 if (TimeInterval < 50)
@@ -512,17 +518,29 @@ namespace CaldeBex
         private void textBoxSamplesPerSecond_Leave(object sender, System.EventArgs e)
         {
 
-            // Unlike the interval field, this runs on every focus loss whether or not the text
-            // changed.
-            SamplesPerSecond = System.Convert.ToDouble(textBoxSamplesPerSecond.Text);
+            // Like the interval field, this recalculates only after the user has changed this
+            // field.
+            if (textBoxSamplesPerSecond.Modified == false)
+                return;
+            double parsedRate;
+            if (!double.TryParse(textBoxSamplesPerSecond.Text, out parsedRate))
+            {
+                textBoxSamplesPerSecond.Text = SamplesPerSecond.ToString("F2");
+                return;
+            }
+            SamplesPerSecond = parsedRate;
 
             // limiting sampling rate to 20 samples per second
             if (SamplesPerSecond > 20)
             {
-                // The rate is only capped from above; the field and the value are both reset to
-                // 20.
+                // Rates above 20 reset both the field and the value to 20.
                 textBoxSamplesPerSecond.Text = "20";
                 SamplesPerSecond = 20;
+            }
+            else if (SamplesPerSecond < 0.05)
+            {
+                textBoxSamplesPerSecond.Text = "0.05";
+                SamplesPerSecond = 0.05;
             }
             // Rounds to whole milliseconds, and midpoints go up: 16 samples per second gives 62.5,
             // shown as 63 ms where banker's rounding would give 62. So the interval may not match
