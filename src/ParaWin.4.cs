@@ -618,15 +618,14 @@ namespace CaldeBex
 		}
 		#region ColorButtons
 		/// <summary>
-		/// Whatever ColorDialog returns is stored, even after Cancel. Cancelling leaves the
-		/// dialog's Color at its default of black, which then replaces the channel colour. A new
+		/// Only an OK result stores the chosen colour; Cancel keeps the channel colour. A new
 		/// dialog is created each time, so custom colours are not kept between clicks.
 		/// </summary>
 		private void chan0Color_Click(object sender, System.EventArgs e)
 		{
 			colorDialog = new ColorDialog();
 			colorDialog.AllowFullOpen = true;
-			colorDialog.ShowDialog(this);
+			if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
 			color[0] = colorDialog.Color;
 			chan0Color.BackColor = color[0];
 		}
@@ -634,7 +633,7 @@ namespace CaldeBex
 		{
 			colorDialog = new ColorDialog();
 			colorDialog.AllowFullOpen = true;
-			colorDialog.ShowDialog(this);
+			if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
 			color[1] = colorDialog.Color;
 			chan1Color.BackColor = color[1];
 		}
@@ -642,7 +641,7 @@ namespace CaldeBex
 		{
 			colorDialog = new ColorDialog();
 			colorDialog.AllowFullOpen = true;
-			colorDialog.ShowDialog(this);
+			if (colorDialog.ShowDialog(this) != DialogResult.OK) return;
 			color[2] = colorDialog.Color;
 			chan2Color.BackColor = color[2];
 		}
