@@ -611,7 +611,7 @@ namespace CaldeBex
                 // Only "F", "C" and "K" change the scale. Any other string leaves each view's
                 // current scale.
                 whatScale = fileReader3.ReadString();
-                if (whatScale == "F")
+                if (whatScale == "C")
                 {
                     realTime.barGraph1.scaleType = MccDaq.TempScale.Celsius;
                     realTime.scrollGraph1.scaleType = MccDaq.TempScale.Celsius;
@@ -623,7 +623,7 @@ namespace CaldeBex
                     analysisWin.histogram1.scaleType = MccDaq.TempScale.Celsius;
                     reportWin.scaleType = MccDaq.TempScale.Celsius;
                 }
-                else if (whatScale == "C")
+                else if (whatScale == "F")
                 {
                     realTime.barGraph1.scaleType = MccDaq.TempScale.Fahrenheit;
                     realTime.scrollGraph1.scaleType = MccDaq.TempScale.Fahrenheit;
@@ -707,11 +707,9 @@ namespace CaldeBex
                 // Dividing by 1000.0 keeps the result fractional. Integer division of 250 by 1000
                 // would give 0 and stamp every row with time 0.
                 TormeTra.IntervalMultiplier = TormeTra.TimerInterval / 1000.0;
-                // Each pass reads one row of eight doubles, one per channel, until PeekChar
-                // reports end of stream. If a row is cut short, ReadDouble throws
-                // EndOfStreamException partway through the row, so the earlier channel queues end
-                // up one sample longer than the later ones.
-                while (fileReader3.PeekChar() != -1)
+                // Each pass reads one row of eight doubles, one per channel, while a whole row
+                // remains in the stream.
+                while (fileReader3.BaseStream.Length - fileReader3.BaseStream.Position >= 8 * sizeof(double))
                 {
                     realTime.barGraph1.savedRawDat0.Enqueue(fileReader3.ReadDouble());
                     realTime.barGraph1.savedRawDat1.Enqueue(fileReader3.ReadDouble());
