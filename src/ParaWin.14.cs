@@ -54,7 +54,7 @@ namespace CaldeBex
                 // and max doubles, English units and acronym. Every reader below must consume all
                 // eleven fields per record or the stream goes out of step.
                 FileStream fs = new FileStream(TormeTra.InstallDirectory + @"\Edge\PIDList.bin",
-                    FileMode.Open);
+                    FileMode.Open, FileAccess.Read);
                 BinaryReader binR = new BinaryReader(fs, Encoding.Default);
 
 
@@ -444,6 +444,8 @@ namespace CaldeBex
                                     strInit += "Device error code = " + iStatus.ToString();
                                     MessageBox.Show(strInit, "Error",
                                         MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    TormeTra.CloseDevice(TormeTra.DeviceID);
+                                    TormeTra.DeviceToUse = null;
                                     Cursor = Cursors.Default;
                                     return;
                                 }
@@ -866,9 +868,8 @@ namespace CaldeBex
                             // Each row's hex PID text selects the PIDlist entry to write, so the
                             // saved order follows the list view, not the source file.
                             TempPID = int.Parse(listViewPIDs.Items[i].SubItems[1].Text, NumberStyles.AllowHexSpecifier);
-                            // The stored mode is a hex string such as "01". Convert.ToByte parses
-                            // it as decimal, which only matches the hex value for digits 0 to 9.
-                            writer.Write(System.Convert.ToByte(PIDlist[TempPID].Mode));
+                            // The stored mode is a hex string such as "01".
+                            writer.Write(System.Convert.ToByte(PIDlist[TempPID].Mode, 16));
                             writer.Write(PIDlist[TempPID].PID);
                             writer.Write(PIDlist[TempPID].NumberOfBytes);
                             writer.Write(PIDlist[TempPID].Description);
