@@ -441,7 +441,7 @@ namespace CaldeBex
             double fData = 0;
             int index = 0;
             string pidString = null;
-            FileStream fs1 = new FileStream(TormeTra.InstallDirectory + "\\PIDlist.pid", System.IO.FileMode.Open);
+            FileStream fs1 = new FileStream(TormeTra.InstallDirectory + "\\PIDlist.pid", System.IO.FileMode.Open, System.IO.FileAccess.Read);
             BinaryReader SignalFileReader1 = new BinaryReader(fs1, System.Text.Encoding.Default);
             // PeekChar decodes with Encoding.Default. The loop ends at end of file, and a record
             // cut short throws EndOfStreamException.
@@ -545,7 +545,7 @@ namespace CaldeBex
             string fn = TormeTra.InstallDirectory + "\\NormalizedPIDs.csv";
             if ((System.IO.File.Exists(fn)))
             {
-                FileStream fs1 = new FileStream(fn, System.IO.FileMode.Open);
+                FileStream fs1 = new FileStream(fn, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 StreamReader sr = new StreamReader(fs1);
                 int i = -1;
                 string line;
