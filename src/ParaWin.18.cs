@@ -360,7 +360,7 @@ namespace CaldeBex
 				string path = TormeTra.InstallDirectory + "OT1Config.dat";
 				if (File.Exists(path))
 				{
-					FileStream fileStream = new FileStream(path, FileMode.Open);
+					FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read);
 					BinaryReader binaryReader = new BinaryReader(fileStream);
 					for (int j = 0; j < 16; j++)
 					{
