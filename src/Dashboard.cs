@@ -338,6 +338,8 @@ namespace CaldeBex
                             {
                                 ErrorStr2 = "Unable to identify protocol. Returned error code " + Result.ToString();
                                 System.Windows.Forms.MessageBox.Show(ErrorStr2, "Tool Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                TormeTra.CloseDevice(TormeTra.DeviceID);
+                                TormeTra.DeviceToUse = null;
                                 this.Cursor = Cursors.Default;
                                 return;
                             }
@@ -353,10 +355,17 @@ namespace CaldeBex
                         }
                         SelectionForm.Dispose();
                     }
-                    TormeTra.Connected = true;
                     // Connect fills ChanID, which StartMsgFilter and every later SendPID and
                     // Disconnect use.
                     Result = TormeTra.Connect(TormeTra.DeviceID, TormeTra.ProtocolID, TormeTra.Flags, TormeTra.BaudRate, ref TormeTra.ChanID);
+                    if (Result != 0)
+                    {
+                        ErrorStr = "Unable to connect. Returned error code " + Result.ToString();
+                        System.Windows.Forms.MessageBox.Show(ErrorStr, "Tool Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.Cursor = Cursors.Default;
+                        return;
+                    }
+                    TormeTra.Connected = true;
                     Result = TormeTra.StartMsgFilter(TormeTra.ChanID, TormeTra.ProtocolID);
                 }
             }
@@ -766,10 +775,10 @@ namespace CaldeBex
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SendString(string message)
         {
-            // Send the text straight out the port
-            serialPort1.WriteLine(message + Environment.NewLine);
             // clean up
             serialPort1.DiscardInBuffer();
+            // Send the text straight out the port
+            serialPort1.WriteLine(message + Environment.NewLine);
             // Anything received before this call is gone, and a ReadLine afterwards sees only
             // what arrives later.
 
