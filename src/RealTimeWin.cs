@@ -1029,6 +1029,8 @@ namespace CaldeBex
                                     string errmsg = "couldn't detect Protocol on this device: " + err;
                                     MessageBox.Show(errmsg,
                                         "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    TormeTra.CloseDevice(TormeTra.DeviceID);
+                                    TormeTra.DeviceToUse = null;
                                     Cursor = Cursors.Default;
                                     return;
                                 }
@@ -1558,10 +1560,10 @@ namespace CaldeBex
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SendString(string message)
         {
-            //sends the actual message to the serial port
-            serialPort1.WriteLine(message + Environment.NewLine);
             //empties the incoming buffer queue
             serialPort1.DiscardInBuffer();
+            //sends the actual message to the serial port
+            serialPort1.WriteLine(message + Environment.NewLine);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1777,7 +1779,7 @@ namespace CaldeBex
                             }
                             break;
                         case 12:  // Mass Air Flow
-                            m = j / 100;
+                            m = j / 100.0;
                             if (English == true)
                             {
                                 m = m * 0.1322773566279;
@@ -2123,6 +2125,8 @@ namespace CaldeBex
                                     string errmsg = "couldn't detect Protocol on this device: " + err;
                                     MessageBox.Show(errmsg,
                                         "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    TormeTra.CloseDevice(TormeTra.DeviceID);
+                                    TormeTra.DeviceToUse = null;
                                     Cursor = System.Windows.Forms.Cursors.Default;
                                     return;
                                 }
