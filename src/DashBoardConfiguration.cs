@@ -94,7 +94,12 @@ namespace CaldeBex
     {
       if (true == textBoxTimeInterval.Modified)
       {
-        TimeInterval = Convert.ToDouble(textBoxTimeInterval.Text);
+        if (!double.TryParse(textBoxTimeInterval.Text, out double parsedInterval))
+        {
+          textBoxTimeInterval.Text = TimeInterval.ToString();
+          return;
+        }
+        TimeInterval = parsedInterval;
         // The 50 ms floor matches the 20 Hz ceiling in the samples box, since 1000 / 50 = 20.
         if (TimeInterval < 50)
         {
@@ -117,7 +122,12 @@ namespace CaldeBex
     /// </summary>
     private void textBoxSamplesPerSecond_Leave(object sender, System.EventArgs e)
     {
-      SamplesPerSecond = Convert.ToDouble(textBoxSamplesPerSecond.Text);
+      if (!double.TryParse(textBoxSamplesPerSecond.Text, out double parsedRate))
+      {
+        textBoxSamplesPerSecond.Text = SamplesPerSecond.ToString();
+        return;
+      }
+      SamplesPerSecond = parsedRate;
       if (SamplesPerSecond > 20)
       {
         textBoxSamplesPerSecond.Text = "20";
@@ -133,8 +143,13 @@ namespace CaldeBex
     {
       if (true == textBoxRedrawInterval.Modified)
       {
-        // Convert.ToInt16 throws on empty, non-numeric or out-of-range text.
-        RedrawInterval = Convert.ToInt16(textBoxRedrawInterval.Text);
+        // Text that is empty, non-numeric or out of the 16-bit range puts back the last value.
+        if (!short.TryParse(textBoxRedrawInterval.Text, out short parsedRedraw))
+        {
+          textBoxRedrawInterval.Text = RedrawInterval.ToString();
+          return;
+        }
+        RedrawInterval = parsedRedraw;
         TormeTra.GaugeRedrawInterval = RedrawInterval;
       }
     }
