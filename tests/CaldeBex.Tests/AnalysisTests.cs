@@ -31,7 +31,7 @@ namespace CaldeBex.Tests
         public MainWindow Window;
         readonly Dictionary<FieldInfo, object> saved = new Dictionary<FieldInfo, object>();
 
-        public Recording(bool withSettings = true)
+        public Recording(bool withSettings = true, double[][] rows = null)
         {
             foreach (FieldInfo f in typeof(TormeTra).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => !f.IsLiteral && !f.IsInitOnly))
                 saved[f] = f.GetValue(null) is Array a ? a.Clone() : f.GetValue(null);
@@ -62,7 +62,7 @@ namespace CaldeBex.Tests
                 for (int c = 0; c < 8; c++) { w.Write(Max[c]); w.Write(0); }
                 for (int c = 0; c < 8; c++) w.Write(0);
                 w.Write("Fahrenheit"); w.Write(withSettings ? par : "No Settings File Used"); w.Write("01/02/2024 10:00:00"); w.Write(500);
-                foreach (double[] row in Rows)
+                foreach (double[] row in rows ?? Rows)
                     foreach (double v in row) w.Write(v);
             }
 
@@ -140,6 +140,18 @@ namespace CaldeBex.Tests
         }
 
         [Fact]
+        public void ARecordingCutShortInItsLastRowOpensWithItsWholeRows()
+        {
+            var rows = new[] { new double[] { 10, 5, 1, 0, 0, 0, 0, 0 }, new double[] { 11, 5, 1, 0, 0, 0, 0, 0 }, new double[] { 12, 5 } };
+            using (var rec = new Recording(rows: rows))
+            {
+                Assert.Equal(new double[] { 10, 11 }, rec.Analysis.graph1.y0);
+                // A deviation with one decimal is shown as it is.
+                Assert.Equal("0.5", rec.Report.SD0.Text);
+            }
+        }
+
+        [Fact]
         public void ChannelVsChannelPlotsTheTwoChosenChannelsAndRotateSwapsThem()
         {
             using (var rec = new Recording())
@@ -176,6 +188,9 @@ namespace CaldeBex.Tests
             var fromChannel = new mathClass(new Queue(new object[] { "1", "-", 4.0, "/", 2.0 }));
             fromChannel.setAVar(10);
             Assert.Equal(3.0, fromChannel.getMath());                        // (10 - 4) / 2
+
+            var twelveTerms = new Queue(Enumerable.Repeat<object>(1.0, 12).SelectMany((t, k) => k == 0 ? new[] { t } : new[] { "+", t }).ToArray());
+            Assert.Equal(12.0, new mathClass(twelveTerms).getMath());        // 23 tokens
         }
 
         [Fact]

@@ -355,13 +355,20 @@ namespace CaldeBex.Tests
         public void TheDataRateDialogSetsTheRate()
         {
             Start();
-            string rate = null;
+            string rate = null, before = null, emptied = null;
             Ui.Run(() => Menu("menuItemDataRate"), f =>
             {
                 var dialog = f as SampleRateSelect;
                 if (dialog == null) return false;
                 dialog.BeginInvoke((Action)(() =>
                 {
+                    // An emptied interval is put back when the field is left.
+                    dialog.textBoxTimeInterval.Focus();
+                    before = dialog.textBoxTimeInterval.Text;
+                    dialog.textBoxTimeInterval.Text = "";
+                    dialog.textBoxTimeInterval.Modified = true;
+                    try { dialog.textBoxSamplesPerSecond.Focus(); } catch (FormatException) { }
+                    emptied = dialog.textBoxTimeInterval.Text;
                     dialog.textBoxTimeInterval.Focus();
                     dialog.textBoxTimeInterval.Text = "300";
                     dialog.textBoxTimeInterval.Modified = true;
@@ -371,6 +378,7 @@ namespace CaldeBex.Tests
                 }));
                 return true;
             });
+            Assert.Equal(before, emptied);
             Assert.Equal("3.33", rate);
             Assert.Equal(300, TormeTra.TimerInterval);
             Assert.Equal(3, TormeTra.SamplesPerSecond);

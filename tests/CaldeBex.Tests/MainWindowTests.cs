@@ -198,6 +198,13 @@ namespace CaldeBex.Tests
             OpenData("first");
             string second = Path.Combine(dir, "second.DAT");
             WriteDat(second, "Second", "", 7);
+            // Row 1 starts with 45.27 g/s of air flow in lb/min; its first bytes read as one
+            // four-byte UTF-8 character.
+            using (var f = new FileStream(second, FileMode.Open))
+            {
+                f.Seek(-6 * 64, SeekOrigin.End);
+                f.Write(BitConverter.GetBytes(4527 / 100.0 * 0.1322773566279), 0, 8);
+            }
             Graph g = Ui.Get<Analysis>(w, "analysisWin").graph1;
             MenuItem show = Ui.Get<MenuItem>(w, "showOverlayContextMenu");
             // The points of the third recording's channel 0, as the graph plots them (none if hidden).
