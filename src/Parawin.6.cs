@@ -36,11 +36,11 @@ namespace CaldeBex
                 // The conversion runs whatever Chan's mode, so EngUnits is ready if
                 // scalChange[Chan] is 1. It uses the same range as the read, because the counts
                 // carry meaning only within the range they were taken with.
-                var _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out float EngUnits);
+                var conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out float EngUnits);
                 // Only a BadRange code from this first conversion is acted on. Execution continues
                 // after the box, so if scalChange[Chan] is 1, that channel's fields still receive
                 // whatever EngUnits the call returned.
-                if (_srgerrorInfo1.Value == MccDaq.ErrorInfo.ErrorCode.BadRange)
+                if (conversionErrorInfo.Value == MccDaq.ErrorInfo.ErrorCode.BadRange)
                 {
                     // The box is modal and blocks the UI thread until dismissed. Because the timer
                     // is stopped, at most one box is open at a time. While the condition persists,
@@ -148,7 +148,7 @@ namespace CaldeBex
                             // The raw branch above skips this conversion. EngUnits is recomputed
                             // only where it is displayed, so after a raw block it still holds an
                             // older channel's value.
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min1.Value = Convert.ToDecimal(EngUnits);
                             ad_Max1.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -178,7 +178,7 @@ namespace CaldeBex
                             ad_MinSet2.Increment = 0.010M;
                             ad_MaxSet2.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(2, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min2.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max2.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -204,7 +204,7 @@ namespace CaldeBex
                             ad_MinSet3.Increment = 0.010M;
                             ad_MaxSet3.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(3, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min3.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max3.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -233,7 +233,7 @@ namespace CaldeBex
                             ad_MinSet4.Increment = 0.010M;
                             ad_MaxSet4.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(4, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min4.Value = Convert.ToDecimal(EngUnits);
                             ad_Max4.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -259,7 +259,7 @@ namespace CaldeBex
                             ad_MinSet5.Increment = 0.010M;
                             ad_MaxSet5.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(5, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min5.Value = Convert.ToDecimal(EngUnits);
                             ad_Max5.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -287,7 +287,7 @@ namespace CaldeBex
                             ad_MinSet6.Increment = 0.010M;
                             ad_MaxSet6.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(6, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min6.Value = Convert.ToDecimal(EngUnits);
                             ad_Max6.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -316,7 +316,7 @@ namespace CaldeBex
                             // The conversion uses the count just read for channel 7, in the same
                             // range as the read. The result replaces the EngUnits left by earlier
                             // blocks.
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min7.Value = Convert.ToDecimal(EngUnits);
                             ad_Max7.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -378,7 +378,7 @@ namespace CaldeBex
                             ad_MinSet0.Increment = 0.010M;
                             ad_MaxSet0.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(0, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min0.Value = Convert.ToDecimal(EngUnits);
                             ad_Max0.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -405,7 +405,7 @@ namespace CaldeBex
                             ad_MinSet2.Increment = 0.010M;
                             ad_MaxSet2.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(2, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min2.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max2.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -431,7 +431,7 @@ namespace CaldeBex
                             ad_MinSet3.Increment = 0.010M;
                             ad_MaxSet3.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(3, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min3.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max3.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -457,7 +457,7 @@ namespace CaldeBex
                             ad_MinSet4.Increment = 0.010M;
                             ad_MaxSet4.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(4, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min4.Value = Convert.ToDecimal(EngUnits);
                             ad_Max4.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -483,7 +483,7 @@ namespace CaldeBex
                             ad_MinSet5.Increment = 0.010M;
                             ad_MaxSet5.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(5, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min5.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max5.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -509,7 +509,7 @@ namespace CaldeBex
                             ad_MinSet6.Increment = 0.010M;
                             ad_MaxSet6.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(6, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min6.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max6.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -535,7 +535,7 @@ namespace CaldeBex
                             ad_MinSet7.Increment = 0.010M;
                             ad_MaxSet7.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(7, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min7.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max7.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -591,7 +591,7 @@ namespace CaldeBex
                             ad_MinSet0.Increment = 0.010M;
                             ad_MaxSet0.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(0, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min0.Value = Convert.ToDecimal(EngUnits);
                             ad_Max0.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -616,7 +616,7 @@ namespace CaldeBex
                             ad_MinSet1.Increment = 0.010M;
                             ad_MaxSet1.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(1, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min1.Value = Convert.ToDecimal(EngUnits);
                             ad_Max1.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -642,7 +642,7 @@ namespace CaldeBex
                             ad_MinSet3.Increment = 0.010M;
                             ad_MaxSet3.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(3, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min3.Value = Convert.ToDecimal(EngUnits);
                             ad_Max3.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -668,7 +668,7 @@ namespace CaldeBex
                             ad_MinSet4.Increment = 0.010M;
                             ad_MaxSet4.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(4, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min4.Value = Convert.ToDecimal(EngUnits);
                             ad_Max4.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -694,7 +694,7 @@ namespace CaldeBex
                             ad_MinSet5.Increment = 0.010M;
                             ad_MaxSet5.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(5, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min5.Value = Convert.ToDecimal(EngUnits);
                             ad_Max5.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -720,7 +720,7 @@ namespace CaldeBex
                             ad_MinSet6.Increment = 0.010M;
                             ad_MaxSet6.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(6, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min6.Value = Convert.ToDecimal(EngUnits);
                             ad_Max6.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -746,7 +746,7 @@ namespace CaldeBex
                             ad_MinSet7.Increment = 0.010M;
                             ad_MaxSet7.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(7, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min7.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max7.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -802,7 +802,7 @@ namespace CaldeBex
                             ad_MinSet0.Increment = 0.010M;
                             ad_MaxSet0.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(0, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min0.Value = Convert.ToDecimal(EngUnits);
                             ad_Max0.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -827,7 +827,7 @@ namespace CaldeBex
                             ad_MinSet1.Increment = 0.010M;
                             ad_MaxSet1.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(1, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min1.Value = Convert.ToDecimal(EngUnits);
                             ad_Max1.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -853,7 +853,7 @@ namespace CaldeBex
                             ad_MinSet2.Increment = 0.010M;
                             ad_MaxSet2.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(2, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min2.Value = Convert.ToDecimal(EngUnits);
                             ad_Max2.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -880,7 +880,7 @@ namespace CaldeBex
                             ad_MinSet4.Increment = 0.010M;
                             ad_MaxSet4.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(4, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min4.Value = Convert.ToDecimal(EngUnits);
                             ad_Max4.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -906,7 +906,7 @@ namespace CaldeBex
                             ad_MinSet5.Increment = 0.010M;
                             ad_MaxSet5.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(5, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min5.Value = Convert.ToDecimal(EngUnits);
                             ad_Max5.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -933,7 +933,7 @@ namespace CaldeBex
                             ad_MinSet6.Increment = 0.010M;
                             ad_MaxSet6.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(6, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min6.Value = Convert.ToDecimal(EngUnits);
                             ad_Max6.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -959,7 +959,7 @@ namespace CaldeBex
                             ad_MinSet7.Increment = 0.010M;
                             ad_MaxSet7.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(7, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min7.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max7.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1015,7 +1015,7 @@ namespace CaldeBex
                             ad_MinSet0.Increment = 0.010M;
                             ad_MaxSet0.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(0, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min0.Value = Convert.ToDecimal(EngUnits);
                             ad_Max0.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1040,7 +1040,7 @@ namespace CaldeBex
                             ad_MinSet1.Increment = 0.010M;
                             ad_MaxSet1.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(1, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min1.Value = Convert.ToDecimal(EngUnits);
                             ad_Max1.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1065,7 +1065,7 @@ namespace CaldeBex
                             ad_MinSet2.Increment = 0.010M;
                             ad_MaxSet2.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(2, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min2.Value = Convert.ToDecimal(EngUnits);
                             ad_Max2.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1091,7 +1091,7 @@ namespace CaldeBex
                             ad_MinSet3.Increment = 0.010M;
                             ad_MaxSet3.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(3, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min3.Value = Convert.ToDecimal(EngUnits);
                             ad_Max3.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1118,7 +1118,7 @@ namespace CaldeBex
                             ad_MinSet5.Increment = 0.010M;
                             ad_MaxSet5.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(5, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min5.Value = Convert.ToDecimal(EngUnits);
                             ad_Max5.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1144,7 +1144,7 @@ namespace CaldeBex
                             ad_MinSet6.Increment = 0.010M;
                             ad_MaxSet6.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(6, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min6.Value = Convert.ToDecimal(EngUnits);
                             ad_Max6.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1170,7 +1170,7 @@ namespace CaldeBex
                             ad_MinSet7.Increment = 0.010M;
                             ad_MaxSet7.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(7, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min7.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max7.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1225,7 +1225,7 @@ namespace CaldeBex
                             ad_MinSet0.Increment = 0.010M;
                             ad_MaxSet0.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(0, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min0.Value = Convert.ToDecimal(EngUnits);
                             ad_Max0.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1250,7 +1250,7 @@ namespace CaldeBex
                             ad_MinSet1.Increment = 0.010M;
                             ad_MaxSet1.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(1, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min1.Value = Convert.ToDecimal(EngUnits);
                             ad_Max1.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1275,7 +1275,7 @@ namespace CaldeBex
                             ad_MinSet2.Increment = 0.010M;
                             ad_MaxSet2.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(2, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min2.Value = Convert.ToDecimal(EngUnits);
                             ad_Max2.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1300,7 +1300,7 @@ namespace CaldeBex
                             ad_MinSet3.Increment = 0.010M;
                             ad_MaxSet3.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(3, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min3.Value = Convert.ToDecimal(EngUnits);
                             ad_Max3.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1326,7 +1326,7 @@ namespace CaldeBex
                             ad_MinSet4.Increment = 0.010M;
                             ad_MaxSet4.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(4, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min4.Value = Convert.ToDecimal(EngUnits);
                             ad_Max4.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1353,7 +1353,7 @@ namespace CaldeBex
                             ad_MinSet6.Increment = 0.010M;
                             ad_MaxSet6.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(6, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min6.Value = Convert.ToDecimal(EngUnits);
                             ad_Max6.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1379,7 +1379,7 @@ namespace CaldeBex
                             ad_MinSet7.Increment = 0.010M;
                             ad_MaxSet7.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(7, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min7.Value = Convert.ToDecimal(EngUnits); 
                             ad_Max7.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1435,7 +1435,7 @@ namespace CaldeBex
                             ad_MinSet0.Increment = 0.010M;
                             ad_MaxSet0.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(0, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min0.Value = Convert.ToDecimal(EngUnits);
                             ad_Max0.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1460,7 +1460,7 @@ namespace CaldeBex
                             ad_MinSet1.Increment = 0.010M;
                             ad_MaxSet1.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(1, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min1.Value = Convert.ToDecimal(EngUnits);
                             ad_Max1.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1485,7 +1485,7 @@ namespace CaldeBex
                             ad_MinSet2.Increment = 0.010M;
                             ad_MaxSet2.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(2, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min2.Value = Convert.ToDecimal(EngUnits);
                             ad_Max2.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1511,7 +1511,7 @@ namespace CaldeBex
                             ad_MinSet3.Increment = 0.010M;
                             ad_MaxSet3.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(3, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min3.Value = Convert.ToDecimal(EngUnits);
                             ad_Max3.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1536,7 +1536,7 @@ namespace CaldeBex
                             ad_MinSet4.Increment = 0.010M;
                             ad_MaxSet4.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(4, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min4.Value = Convert.ToDecimal(EngUnits);
                             ad_Max4.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1562,7 +1562,7 @@ namespace CaldeBex
                             ad_MinSet5.Increment = 0.010M;
                             ad_MaxSet5.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(5, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min5.Value = Convert.ToDecimal(EngUnits);
                             ad_Max5.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1588,7 +1588,7 @@ namespace CaldeBex
                             ad_MinSet7.Increment = 0.010M;
                             ad_MaxSet7.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(7, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min7.Value = Convert.ToDecimal(EngUnits);
                             ad_Max7.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1644,7 +1644,7 @@ namespace CaldeBex
                             ad_MinSet0.Increment = 0.010M;
                             ad_MaxSet0.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(0, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min0.Value = Convert.ToDecimal(EngUnits);
                             ad_Max0.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1669,7 +1669,7 @@ namespace CaldeBex
                             ad_MinSet1.Increment = 0.010M;
                             ad_MaxSet1.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(1, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min1.Value = Convert.ToDecimal(EngUnits);
                             ad_Max1.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1694,7 +1694,7 @@ namespace CaldeBex
                             ad_MinSet2.Increment = 0.010M;
                             ad_MaxSet2.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(2, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min2.Value = Convert.ToDecimal(EngUnits);
                             ad_Max2.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1719,7 +1719,7 @@ namespace CaldeBex
                             ad_MinSet3.Increment = 0.010M;
                             ad_MaxSet3.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(3, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min3.Value = Convert.ToDecimal(EngUnits);
                             ad_Max3.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1745,7 +1745,7 @@ namespace CaldeBex
                             ad_MinSet4.Increment = 0.010M;
                             ad_MaxSet4.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(4, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min4.Value = Convert.ToDecimal(EngUnits);
                             ad_Max4.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1771,7 +1771,7 @@ namespace CaldeBex
                             ad_MinSet5.Increment = 0.010M;
                             ad_MaxSet5.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(5, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min5.Value = Convert.ToDecimal(EngUnits);
                             ad_Max5.Value = Convert.ToDecimal(EngUnits);
                         }
@@ -1797,7 +1797,7 @@ namespace CaldeBex
                             ad_MinSet6.Increment = 0.010M;
                             ad_MaxSet6.Increment = 0.010M;
                             errorInfo = DaqBoard.AIn(6, range, out DataValue);
-                            _srgerrorInfo1 = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
+                            conversionErrorInfo = DaqBoard.ToEngUnits(range, DataValue, out EngUnits);
                             ad_Min6.Value = Convert.ToDecimal(EngUnits);
                             ad_Max6.Value = Convert.ToDecimal(EngUnits);
                         }
