@@ -1,7 +1,7 @@
 namespace CaldeBex
 {
     /// <summary>
-    /// Plain message texts by key, for the keys the program asks for (MainWindow.10.cs). Like a
+    /// Plain message texts by key, for the keys the program asks for (MainWindow.Ot1AndEquations.cs). Like a
     /// resource lookup, an unknown key gives null.
     /// </summary>
     public static class GStrings

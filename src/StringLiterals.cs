@@ -1,7 +1,7 @@
 namespace CaldeBex
 {
     /// <summary>
-    /// Plain texts of the report window (ReportWindow.5.cs): dialog filters, the marker a saved
+    /// Plain texts of the report window (ReportWindow.SaveAndOpen.cs): dialog filters, the marker a saved
     /// report holds for an empty picture slot, and the title decoration of an opened report.
     /// </summary>
     public static class StringLiterals
