@@ -301,9 +301,7 @@ namespace CaldeBex
 
 		private void contextMenu1_Popup(object sender, System.EventArgs e)
 		{
-			// EIndex is converted to int so the cases below can match on integer constants.
-			int EIndexSeriously = (int)EIndex;
-			switch(EIndexSeriously)
+			switch(EIndex)
 			{
 				// With no active view (-1), only setup and replay of saved data are offered.
 				case -1:
