@@ -8,7 +8,6 @@ namespace CaldeBex
         private int ChannelNumber;
 
         private MTSSDKLib.MTS MTS1 = new MTSSDKLib.MTS();
-        private bool disconnected;
         public ChannelCalibrationForm()
         {
             InitializeComponent();
@@ -52,8 +51,6 @@ namespace CaldeBex
             TormeTra.ChannelMin[ChannelNumber] = (int)TormeTra.mtsChannelMin[ChannelNumber];
             TormeTra.ChannelMax[ChannelNumber] = (int)TormeTra.mtsChannelMax[ChannelNumber];
 
-            MTS1.Disconnect();
-            disconnected = true;
             this.Close();
 
         }
@@ -72,18 +69,13 @@ namespace CaldeBex
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            MTS1.Disconnect();
-            disconnected = true;
             this.Close();
         }
 
+        // Calibrate, Cancel and the window's close button all end the connection here.
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            if (!disconnected)
-            {
-                MTS1.Disconnect();
-                disconnected = true;
-            }
+            MTS1.Disconnect();
             base.OnFormClosed(e);
         }
     }
