@@ -396,7 +396,7 @@ namespace CaldeBex
 						// Each record is eight doubles, one per wave, so 64 bytes; a 6400-byte
 						// data section gives 100 points. Reading stops when less than a whole
 						// record remains.
-						while (reader0.BaseStream.Length - reader0.BaseStream.Position >= 8 * sizeof(double))
+						while (TormeTra.WholeRowRemains(reader0))
 						{
 							numberOfPoints++;
 							overlayData0[0].Enqueue(reader0.ReadDouble());
@@ -587,7 +587,7 @@ namespace CaldeBex
 						dataSet2StampString = reader1.ReadString();
 						reader1.ReadInt32();
 
-						while (reader1.BaseStream.Length - reader1.BaseStream.Position >= 8 * sizeof(double))
+						while (TormeTra.WholeRowRemains(reader1))
 						{
 							numberOfPoints++;
 							overlayData1[0].Enqueue(reader1.ReadDouble());
@@ -779,7 +779,7 @@ namespace CaldeBex
 						dataSet3StampString = reader2.ReadString();
 						reader2.ReadInt32();
 						
-						while (reader2.BaseStream.Length - reader2.BaseStream.Position >= 8 * sizeof(double))
+						while (TormeTra.WholeRowRemains(reader2))
 						{
 							numberOfPoints++;
 							overlayData2[0].Enqueue(reader2.ReadDouble());

@@ -221,7 +221,7 @@ namespace CaldeBex
                 // The loop runs while a whole record remains in the stream. Each pass reads one record of
                 // eight doubles, 64 bytes, one value per channel queue, so every queue grows by
                 // the same amount.
-                while (reader.BaseStream.Length - reader.BaseStream.Position >= 8 * sizeof(double))
+                while (TormeTra.WholeRowRemains(reader))
                 {
                     count++;
 
@@ -455,7 +455,7 @@ namespace CaldeBex
 
                 uint lineCheck = reader.ReadUInt32();
                 // One record is eight doubles, 64 bytes, each pushed to its own channel queue.
-                while (reader.BaseStream.Length - reader.BaseStream.Position >= 8 * sizeof(double))
+                while (TormeTra.WholeRowRemains(reader))
                 {
                     count++;
 
@@ -651,7 +651,7 @@ namespace CaldeBex
 
                 uint lineCheck = reader.ReadUInt32();
                 // One record is eight doubles, 64 bytes, each pushed to its own channel queue.
-                while (reader.BaseStream.Length - reader.BaseStream.Position >= 8 * sizeof(double))
+                while (TormeTra.WholeRowRemains(reader))
                 {
                     count++;
 

@@ -709,7 +709,7 @@ namespace CaldeBex
                 TormeTra.IntervalMultiplier = TormeTra.TimerInterval / 1000.0;
                 // Each pass reads one row of eight doubles, one per channel, while a whole row
                 // remains in the stream.
-                while (fileReader3.BaseStream.Length - fileReader3.BaseStream.Position >= 8 * sizeof(double))
+                while (TormeTra.WholeRowRemains(fileReader3))
                 {
                     realTime.barGraph1.savedRawDat0.Enqueue(fileReader3.ReadDouble());
                     realTime.barGraph1.savedRawDat1.Enqueue(fileReader3.ReadDouble());

@@ -560,5 +560,14 @@ namespace CaldeBex
             outFile.Close();
         }
 
+        /// <summary>
+        /// A data file's samples are rows of eight doubles, one per channel. True while a whole row
+        /// remains to be read.
+        /// </summary>
+        public static bool WholeRowRemains(System.IO.BinaryReader reader)
+        {
+            return reader.BaseStream.Length - reader.BaseStream.Position >= 8 * sizeof(double);
+        }
+
     }
 }
