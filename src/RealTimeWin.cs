@@ -1001,7 +1001,8 @@ namespace CaldeBex
                     UInt32 err;
 
                     // Device setup runs only when all four graph displays are in raw-data mode. An
-                    // earlier choice of device and library is reused without asking again.
+                    // earlier choice of device and library is reused without asking again. A
+                    // failure or a cancelled choice leaves the switch, so the timers still restart.
                     if (barGraph1.rawData == 1 && scrollGraph1.rawData == 1 && scrollGraph2.rawData == 1 && combineScrollGraph1.rawData == 1)
                     {
                         if (TormeTra.DeviceToUse == null || TormeTra.LibrayToLoad == null)
@@ -1019,7 +1020,7 @@ namespace CaldeBex
                                     MessageBox.Show(errmsg,
                                         "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Cursor = Cursors.Default;
-                                    return;
+                                    break;
                                 }
 
                                 err = TormeTra.OpenDevice(ref TormeTra.DeviceID);
@@ -1032,7 +1033,7 @@ namespace CaldeBex
                                     TormeTra.CloseDevice(TormeTra.DeviceID);
                                     TormeTra.DeviceToUse = null;
                                     Cursor = Cursors.Default;
-                                    return;
+                                    break;
                                 }
 
                                 // The baud rate is taken from the per-protocol table, indexed by
@@ -1046,7 +1047,7 @@ namespace CaldeBex
                                     MessageBox.Show(errmsg,
                                         "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Cursor = Cursors.Default;
-                                    return;
+                                    break;
                                 }
                                 TormeTra.Connected = true;
                                 frm.Dispose();
@@ -1056,7 +1057,7 @@ namespace CaldeBex
                             {
                                 frm.Dispose();
                                 Cursor = Cursors.Default;
-                                return;
+                                break;
                             }
                         }
                     }
@@ -1073,7 +1074,7 @@ namespace CaldeBex
                             MessageBox.Show(errmsg,
                                 "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Cursor = Cursors.Default;
-                            return;
+                            break;
                         }
                         TormeTra.Connected = true;
                     }
@@ -1252,10 +1253,9 @@ namespace CaldeBex
             //Basically its a clock that counts how long real-time is. Akin to a stop watch
             string timeString = "";
 
-            // msec is a tick counter that rolls over at 60, not a count of milliseconds. The
-            // caller invokes this five times per timer tick, so each tick advances the counter by
-            // five.
-            if (this.msec == 60)
+            // msec counts the clock timer's 10 ms ticks, so it rolls over at 100 (hundredths of
+            // a second). The caller invokes this once per tick.
+            if (this.msec == 100)
             {
                 sec++;
                 msec = 0;
@@ -1292,13 +1292,13 @@ namespace CaldeBex
         {
             if (sender == clockTimer)
             {
-                // GetTime advances the clock on every call. The five labels therefore show
-                // successive values within one tick, and the clock runs five counts per tick.
+                // GetTime advances the clock on every call, so it is called once per tick and the
+                // five labels show the same time.
                 clockLabel0.Text = GetTime();
-                clockLabel1.Text = GetTime();
-                clockLabel2.Text = GetTime();
-                clockLabel3.Text = GetTime();
-                clockLabel4.Text = GetTime();
+                clockLabel1.Text = clockLabel0.Text;
+                clockLabel2.Text = clockLabel0.Text;
+                clockLabel3.Text = clockLabel0.Text;
+                clockLabel4.Text = clockLabel0.Text;
             }
         }
 
@@ -1573,16 +1573,21 @@ namespace CaldeBex
             int ret = 0;
 			Double m = 0.0;
             string bufferX = null;
-            // The reply is waited for with fixed sleeps instead of being polled. ReadLine then
-            // blocks for up to the port's 2000 ms read timeout.
-            SendString(PID);
-            Data = 0.0;
-            j = 0;
-            System.Threading.Thread.Sleep(TormeTra.ELMReadChannelDelay);
-            System.Threading.Thread.Sleep(TormeTra.ELMRealTimeDelay);
-            Data = 0.0;
+            // A failed read earlier in this tick has stopped the run and closed the port; the
+            // channels after it are not read.
+            if (!serialPort1.IsOpen && startStop == 1)
+                return;
             try
             {
+                // The reply is waited for with fixed sleeps instead of being polled. ReadLine then
+                // blocks for up to the port's 2000 ms read timeout. A write to a port closed while
+                // running fails here, like a read.
+                SendString(PID);
+                Data = 0.0;
+                j = 0;
+                System.Threading.Thread.Sleep(TormeTra.ELMReadChannelDelay);
+                System.Threading.Thread.Sleep(TormeTra.ELMRealTimeDelay);
+                Data = 0.0;
                 bufferX = serialPort1.ReadLine();
 				//have to remove the XX XX response from ELM that preceeds any valid received PID
                 //eg the following PID response 41 0C 25 C5 Cr CAN 11 BIT 7E8 using 18F4580 becomes 25C5 after LineFeed and ProperCase are removed

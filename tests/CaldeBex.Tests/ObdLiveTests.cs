@@ -120,6 +120,18 @@ namespace CaldeBex.Tests
             Assert.Equal("Stop", button);
             Assert.Equal(new[] { "1726", "50", "83", "0" }, shown);
             Assert.Equal(new[] { 1726.0, 50, 83 }, barValues);
+
+            // Leaving a display closes the port; the next read, while running, ends the run with
+            // the comm error.
+            Ui.Run(() =>
+            {
+                rt.start_stopButton_Bargraph.PerformClick();
+                Until(() => readout.textBoxChannel2.Text.Trim() == "83");
+                Ui.Call(rt, "scrollGraph1_Leave", rt.scrollGraph1, EventArgs.Empty);
+                Until(() => rt.start_stopButton_Bargraph.Text == "Start");
+            });
+            Assert.Equal("Start", rt.start_stopButton_Bargraph.Text);
+            Assert.Single(Ui.Messages);
         }
 
         [Fact]

@@ -126,10 +126,14 @@ namespace CaldeBex.Tests
                 Ui.Run(live.start_stopButton_Bargraph.PerformClick);
                 Assert.Equal(300, live.scrollGraph1.timer1.Interval);
                 Ui.Files.Enqueue(data + ".DAT");
+                Stopwatch recording = Stopwatch.StartNew();
                 Ui.Run(live.collectDataButton0.PerformClick);
                 Assert.Equal("Abort", live.collectDataButton3.Text);
                 Pump(() => false, 1000);
                 Ui.Run(live.collectDataButton0.PerformClick);
+                // The clock (hh:mm:ss:hundredths) shows no more time than the recording took.
+                int[] clock = live.clockLabel0.Text.Split(':').Select(int.Parse).ToArray();
+                Assert.InRange(clock[2] + clock[3] / 100.0, 0.01, recording.Elapsed.TotalSeconds);
                 Ui.Run(live.start_stopButton_Bargraph.PerformClick);
                 Assert.True(File.Exists(data + ".par"));
 
@@ -194,6 +198,30 @@ namespace CaldeBex.Tests
 
             Ui.Run(live.start_stopButton_Combine.PerformClick);
             Assert.False(TormeTra.Connected);
+        }
+
+        [Fact]
+        public void CollectDataWithTheDeviceChoiceCancelledKeepsTheDisplaysRunning()
+        {
+            TormeTra.AcquisitionMethod = 2;
+            TormeTra.DataFileDirectory = Path.GetTempPath();
+            string data = Path.Combine(Path.GetTempPath(), "caldebex-rt-" + Guid.NewGuid().ToString("N"));
+            Func<Form, bool> cancel = f => f is DeviceSelectionForm && Ui.Click(f, "Cancel");
+            RealTimeWin live = ShowLiveView();
+            try
+            {
+                Ui.Files.Enqueue(data + ".DAT");
+                Ui.Run(live.collectDataButton0.PerformClick, cancel);
+                Assert.True(live.timer1.Enabled);
+                Assert.True(live.scrollGraph1.timer1.Enabled);
+                Ui.Run(live.collectDataButton0.PerformClick, cancel);
+                Assert.Equal("Collect Data", live.collectDataButton0.Text);
+            }
+            finally
+            {
+                File.Delete(data + ".DAT");
+                File.Delete(data + ".par");
+            }
         }
 
         [Fact]
