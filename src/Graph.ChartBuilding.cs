@@ -1820,8 +1820,6 @@ namespace CaldeBex
                     chartVu.AddChartObject(foot);
 
 
-                   
-                    gridStyleComboBox.Text = cursorTypeComboBox.Items.IndexOf(cursorTypeComboBox.Text) + "";
 
 
                     // Add tools 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using MccDaq;
@@ -812,8 +813,9 @@ namespace CaldeBex
 				}//closes if (inOverlay == 0)
 				else if (inOverlay == 1)
 				{
-					// Leaving overlay mode: the highlighted overlay's data becomes the saved raw
-					// data, its file name moves into box 8, and changeDataSet goes back to 0.
+					// Leaving overlay mode: a copy of the highlighted overlay's data becomes the
+					// saved raw data, so a later overlay load, which clears the overlay's queues,
+					// leaves it. Its file name moves into box 8, and changeDataSet goes back to 0.
 					IsOverlay = 0;
 					inOverlay = 0;
 
@@ -826,14 +828,14 @@ namespace CaldeBex
 						channelTexBox[9].BackColor = Color.White;
 						channelTexBox[18].BackColor = Color.White;
 						channelTexBox[8].Text = channelTexBox[8].Text;
-						savedRawDat0 = overlayData0[0];
-						savedRawDat1 = overlayData0[1];
-						savedRawDat2 = overlayData0[2];
-						savedRawDat3 = overlayData0[3];
-						savedRawDat4 = overlayData0[4];
-						savedRawDat5 = overlayData0[5];
-						savedRawDat6 = overlayData0[6];
-						savedRawDat7 = overlayData0[7];
+						savedRawDat0 = (Queue)overlayData0[0].Clone();
+						savedRawDat1 = (Queue)overlayData0[1].Clone();
+						savedRawDat2 = (Queue)overlayData0[2].Clone();
+						savedRawDat3 = (Queue)overlayData0[3].Clone();
+						savedRawDat4 = (Queue)overlayData0[4].Clone();
+						savedRawDat5 = (Queue)overlayData0[5].Clone();
+						savedRawDat6 = (Queue)overlayData0[6].Clone();
+						savedRawDat7 = (Queue)overlayData0[7].Clone();
 						changeDataSet = 0;
 					}//closes if
 				
@@ -843,14 +845,14 @@ namespace CaldeBex
 						channelTexBox[9].BackColor = Color.White;
 						channelTexBox[18].BackColor = Color.White;
 						channelTexBox[8].Text = channelTexBox[9].Text;
-						savedRawDat0 = overlayData1[0];
-						savedRawDat1 = overlayData1[1];
-						savedRawDat2 = overlayData1[2];
-						savedRawDat3 = overlayData1[3];
-						savedRawDat4 = overlayData1[4];
-						savedRawDat5 = overlayData1[5];
-						savedRawDat6 = overlayData1[6];
-						savedRawDat7 = overlayData1[7];
+						savedRawDat0 = (Queue)overlayData1[0].Clone();
+						savedRawDat1 = (Queue)overlayData1[1].Clone();
+						savedRawDat2 = (Queue)overlayData1[2].Clone();
+						savedRawDat3 = (Queue)overlayData1[3].Clone();
+						savedRawDat4 = (Queue)overlayData1[4].Clone();
+						savedRawDat5 = (Queue)overlayData1[5].Clone();
+						savedRawDat6 = (Queue)overlayData1[6].Clone();
+						savedRawDat7 = (Queue)overlayData1[7].Clone();
 						changeDataSet = 0;
 					}//closes else
 					else if (channelTexBox[18].BackColor == Color.LightBlue)
@@ -859,14 +861,14 @@ namespace CaldeBex
 						channelTexBox[9].BackColor = Color.White;
 						channelTexBox[18].BackColor = Color.White;
 						channelTexBox[8].Text = channelTexBox[18].Text;
-						savedRawDat0 = overlayData2[0];
-						savedRawDat1 = overlayData2[1];
-						savedRawDat2 = overlayData2[2];
-						savedRawDat3 = overlayData2[3];
-						savedRawDat4 = overlayData2[4];
-						savedRawDat5 = overlayData2[5];
-						savedRawDat6 = overlayData2[6];
-						savedRawDat7 = overlayData2[7];
+						savedRawDat0 = (Queue)overlayData2[0].Clone();
+						savedRawDat1 = (Queue)overlayData2[1].Clone();
+						savedRawDat2 = (Queue)overlayData2[2].Clone();
+						savedRawDat3 = (Queue)overlayData2[3].Clone();
+						savedRawDat4 = (Queue)overlayData2[4].Clone();
+						savedRawDat5 = (Queue)overlayData2[5].Clone();
+						savedRawDat6 = (Queue)overlayData2[6].Clone();
+						savedRawDat7 = (Queue)overlayData2[7].Clone();
 						changeDataSet = 0;
 					}//closes else if
 
@@ -887,8 +889,8 @@ namespace CaldeBex
 		}//closes showOverlayContextMenu_Click
 
 		/// <summary>
-		/// Puts the saved raw data back into the first overlay data set, fills the overlay file
-		/// selection with the current file name and shows the overlay panel.
+		/// Puts a copy of the saved raw data back into the first overlay data set, fills the
+		/// overlay file selection with the current file name and shows the overlay panel.
 		/// </summary>
 		/// <param name="e"></param>
 		/// <param name="sender"></param>
@@ -896,14 +898,14 @@ namespace CaldeBex
 		{
 			IsOverlay = 1;
 
-			overlayData0[0] = savedRawDat0;
-			overlayData0[1] = savedRawDat1;
-			overlayData0[2] = savedRawDat2;
-			overlayData0[3] = savedRawDat3;
-			overlayData0[4] = savedRawDat4;
-			overlayData0[5] = savedRawDat5;
-			overlayData0[6] = savedRawDat6;
-			overlayData0[7] = savedRawDat7;
+			overlayData0[0] = (Queue)savedRawDat0.Clone();
+			overlayData0[1] = (Queue)savedRawDat1.Clone();
+			overlayData0[2] = (Queue)savedRawDat2.Clone();
+			overlayData0[3] = (Queue)savedRawDat3.Clone();
+			overlayData0[4] = (Queue)savedRawDat4.Clone();
+			overlayData0[5] = (Queue)savedRawDat5.Clone();
+			overlayData0[6] = (Queue)savedRawDat6.Clone();
+			overlayData0[7] = (Queue)savedRawDat7.Clone();
 
 			openOverlayData[0].FileName = cursorCallStrings[0];
 			overlay0FileComboBox.Text = cursorCallStrings[0];

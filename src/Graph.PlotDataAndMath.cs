@@ -149,10 +149,10 @@ namespace CaldeBex
                         }
                     else if (par == 1)
                     {
-                        // isMath[0] 0 computes no math channels. Every channel is scaled to a
-                        // percent of its ChannelMin..ChannelMax, for every AcquisitionMethod
-                        // including 0. An isMath[0] outside 0 and 1 leaves x0, y0..y7 and m0..m7
-                        // all zero.
+                        // isMath[0] 0 computes no math channels. Every channel is converted as
+                        // in the math path: to engineering units for AcquisitionMethod 0, else to
+                        // a percent of its ChannelMin..ChannelMax. An isMath[0] outside 0 and 1
+                        // leaves x0, y0..y7 and m0..m7 all zero.
                         if (isMath[0] == 0)
                         {
                             for (int i = 0; i < numPoints[0]; i++)
@@ -186,21 +186,37 @@ namespace CaldeBex
                                     y7[i] = (double)savedRawDat7.Dequeue();
                                     savedRawDat7.Enqueue(y7[i]);
 
-                                    // Each channel is scaled to a percent of its span: (v −
+                                    // Method 0 readings are board counts and get the
+                                    // engineering-unit conversion of the math path below. The
+                                    // others are scaled to a percent of their span: (v −
                                     // ChannelMin) × 100 / (ChannelMax − ChannelMin). With
                                     // ChannelMin 4 and ChannelMax 20, a reading of 12 gives 50 and
                                     // a reading of 20 gives 100. Results are not clamped, so 24
                                     // gives 125 and 0 gives −25. The numerator is double, so the
                                     // division is done in double. An equal min and max gives
                                     // ±Infinity or NaN instead of an exception.
-                                    y0[i] = ((y0[i] - TormeTra.ChannelMin[0]) * 100) / (TormeTra.ChannelMax[0] - TormeTra.ChannelMin[0]);
-                                    y1[i] = ((y1[i] - TormeTra.ChannelMin[1]) * 100) / (TormeTra.ChannelMax[1] - TormeTra.ChannelMin[1]);
-                                    y2[i] = ((y2[i] - TormeTra.ChannelMin[2]) * 100) / (TormeTra.ChannelMax[2] - TormeTra.ChannelMin[2]);
-                                    y3[i] = ((y3[i] - TormeTra.ChannelMin[3]) * 100) / (TormeTra.ChannelMax[3] - TormeTra.ChannelMin[3]);
-                                    y4[i] = ((y4[i] - TormeTra.ChannelMin[4]) * 100) / (TormeTra.ChannelMax[4] - TormeTra.ChannelMin[4]);
-                                    y5[i] = ((y5[i] - TormeTra.ChannelMin[5]) * 100) / (TormeTra.ChannelMax[5] - TormeTra.ChannelMin[5]);
-                                    y6[i] = ((y6[i] - TormeTra.ChannelMin[6]) * 100) / (TormeTra.ChannelMax[6] - TormeTra.ChannelMin[6]);
-                                    y7[i] = ((y7[i] - TormeTra.ChannelMin[7]) * 100) / (TormeTra.ChannelMax[7] - TormeTra.ChannelMin[7]);
+                                    if (TormeTra.AcquisitionMethod == 0)
+                                    {
+                                        y0[i] = (float)(MIN[0] + (MAX[0] - MIN[0]) * ((float)(4095 * ((float)((float)y0[i] - 2048) / 2047)) / 4095));
+                                        y1[i] = (float)(MIN[1] + (MAX[1] - MIN[1]) * ((float)(4095 * ((float)((float)y1[i] - 2048) / 2047)) / 4095));
+                                        y2[i] = (float)(MIN[2] + (MAX[2] - MIN[2]) * ((float)(4095 * ((float)((float)y2[i] - 2048) / 2047)) / 4095));
+                                        y3[i] = (float)(MIN[3] + (MAX[3] - MIN[3]) * ((float)(4095 * ((float)((float)y3[i] - 2048) / 2047)) / 4095));
+                                        y4[i] = (float)(MIN[4] + (MAX[4] - MIN[4]) * ((float)(4095 * ((float)((float)y4[i] - 2048) / 2047)) / 4095));
+                                        y5[i] = (float)(MIN[5] + (MAX[5] - MIN[5]) * ((float)(4095 * ((float)((float)y5[i] - 2048) / 2047)) / 4095));
+                                        y6[i] = (float)(MIN[6] + (MAX[6] - MIN[6]) * ((float)(4095 * ((float)((float)y6[i] - 2048) / 2047)) / 4095));
+                                        y7[i] = (float)(MIN[7] + (MAX[7] - MIN[7]) * ((float)(4095 * ((float)((float)y7[i] - 2048) / 2047)) / 4095));
+                                    }
+                                    else
+                                    {
+                                        y0[i] = ((y0[i] - TormeTra.ChannelMin[0]) * 100) / (TormeTra.ChannelMax[0] - TormeTra.ChannelMin[0]);
+                                        y1[i] = ((y1[i] - TormeTra.ChannelMin[1]) * 100) / (TormeTra.ChannelMax[1] - TormeTra.ChannelMin[1]);
+                                        y2[i] = ((y2[i] - TormeTra.ChannelMin[2]) * 100) / (TormeTra.ChannelMax[2] - TormeTra.ChannelMin[2]);
+                                        y3[i] = ((y3[i] - TormeTra.ChannelMin[3]) * 100) / (TormeTra.ChannelMax[3] - TormeTra.ChannelMin[3]);
+                                        y4[i] = ((y4[i] - TormeTra.ChannelMin[4]) * 100) / (TormeTra.ChannelMax[4] - TormeTra.ChannelMin[4]);
+                                        y5[i] = ((y5[i] - TormeTra.ChannelMin[5]) * 100) / (TormeTra.ChannelMax[5] - TormeTra.ChannelMin[5]);
+                                        y6[i] = ((y6[i] - TormeTra.ChannelMin[6]) * 100) / (TormeTra.ChannelMax[6] - TormeTra.ChannelMin[6]);
+                                        y7[i] = ((y7[i] - TormeTra.ChannelMin[7]) * 100) / (TormeTra.ChannelMax[7] - TormeTra.ChannelMin[7]);
+                                    }
                                 }
                             }
                         }

@@ -194,6 +194,26 @@ namespace CaldeBex.Tests
         }
 
         [Fact]
+        public void TheGraphScalesBoardCountsIntoTheChannelRangeWithoutAMathChannel()
+        {
+            int method = TormeTra.AcquisitionMethod;
+            TormeTra.AcquisitionMethod = 0;     // DAQ board: stored readings are 12-bit counts
+            try
+            {
+                var g = new Graph { par = 1 };  // a settings file is loaded; isMath[0] 0: no math
+                g.MIN[0] = 0;
+                g.MAX[0] = 10;
+                foreach (Queue q in new[] { g.savedRawDat0, g.savedRawDat1, g.savedRawDat2, g.savedRawDat3, g.savedRawDat4, g.savedRawDat5, g.savedRawDat6, g.savedRawDat7 })
+                    foreach (double count in new[] { 2048.0, 4095.0 })
+                        q.Enqueue(count);
+                g.GetData();
+                // As the math path and the overlays convert them: MIN at 2048 counts, MAX at 4095.
+                Assert.Equal(new double[] { 0, 10 }, g.y0);
+            }
+            finally { TormeTra.AcquisitionMethod = method; }
+        }
+
+        [Fact]
         public void TheHistogramScalesBoardCountsIntoFiftyBinsOfTheChannelRange()
         {
             int method = TormeTra.AcquisitionMethod;

@@ -219,12 +219,26 @@ namespace CaldeBex.Tests
             Ui.Run(() => Ui.Get<Button>(g, "overlayPanelOkButton").PerformClick());
             Assert.EndsWith("second.DAT", g.channelTexBox[9].Text);
             Assert.Equal(7, overlayPoints());
+            // Drawing the overlays leaves the grid style chosen in the attributes panel.
+            Assert.Equal("Lines", Ui.Get<ComboBox>(g, "gridStyleComboBox").Text);
 
             // The show item takes the overlays off and then reads their files again.
             Ui.Run(show.PerformClick);
             Assert.Equal(0, overlayPoints());
             Ui.Run(show.PerformClick);
             Assert.Equal(7, overlayPoints());
+
+            // Out of overlay mode, the data shown is kept when the overlay files are chosen again
+            // and another file is read as the first overlay.
+            Ui.Run(show.PerformClick);
+            int shown = g.savedRawDat0.Count;
+            string third = Path.Combine(dir, "third.DAT");
+            WriteDat(third, "Third", "", 3);
+            Ui.Run(() => Ui.Get<MenuItem>(w, "selectOverlayContextMenu").PerformClick());
+            Ui.Files.Enqueue(third);
+            Ui.Run(() => Ui.Get<Button>(g, "overlay0FileButton").PerformClick());
+            Assert.Equal(3, g.overlayData0[0].Count);
+            Assert.Equal(shown, g.savedRawDat0.Count);
         }
 
         [Fact]
