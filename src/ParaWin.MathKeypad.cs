@@ -134,7 +134,7 @@ namespace CaldeBex
 		private void sevenButton_Click(object sender, System.EventArgs e)
 		{
             int digit = neg*7;
-			mathQueueMaker[whichMathButton].Enqueue(digit);
+			mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-7";
@@ -153,7 +153,7 @@ namespace CaldeBex
 		private void eightButton_Click(object sender, System.EventArgs e)
 		{		
 			int digit = neg*8;
-			mathQueueMaker[whichMathButton].Enqueue(digit);
+			mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-8";
@@ -171,7 +171,7 @@ namespace CaldeBex
 		private void nineButton_Click(object sender, System.EventArgs e)
 		{
             int digit = neg*9;
-            mathQueueMaker[whichMathButton].Enqueue(digit);
+            mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-9";
@@ -189,7 +189,7 @@ namespace CaldeBex
 		private void fourButton_Click(object sender, System.EventArgs e)
 		{
 			int digit = neg*4;
-			mathQueueMaker[whichMathButton].Enqueue(digit);
+			mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-4";
@@ -207,7 +207,7 @@ namespace CaldeBex
 		private void fiveButton_Click(object sender, System.EventArgs e)
 		{
 			int digit = neg*5;
-			mathQueueMaker[whichMathButton].Enqueue(digit);
+			mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-5";
@@ -225,7 +225,7 @@ namespace CaldeBex
 		private void sixButton_Click(object sender, System.EventArgs e)
 		{
 			int digit = neg*6;
-			mathQueueMaker[whichMathButton].Enqueue(digit);
+			mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-6";
@@ -243,7 +243,7 @@ namespace CaldeBex
 		private void oneButton_Click(object sender, System.EventArgs e)
 		{
 			int digit = neg;
-			mathQueueMaker[whichMathButton].Enqueue(digit);
+			mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-1";
@@ -261,7 +261,7 @@ namespace CaldeBex
 		private void twoButton_Click(object sender, System.EventArgs e)
 		{
             int digit = neg*2;
-            mathQueueMaker[whichMathButton].Enqueue(digit);
+            mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                this.equationLabel.Text += "-2";
@@ -279,7 +279,7 @@ namespace CaldeBex
 		private void threeButton_Click(object sender, System.EventArgs e)
 		{
             int digit = neg * 3;
-            mathQueueMaker[whichMathButton].Enqueue(digit);
+            mathQueueMaker[whichMathButton].Enqueue(SignedDigit(digit));
 
             if (digit < 0)
                 this.equationLabel.Text += "-3";
@@ -605,6 +605,18 @@ namespace CaldeBex
 		{
 			neg = -1;
 			negValue = 1;
+		}
+		//-------------------------------------------------
+		/// <summary>
+		/// The sign toggle negates the next digit, which shows the minus sign; the digits that
+		/// follow it in the same number, before or after the point, are queued negative too.
+		/// </summary>
+		private int SignedDigit(int digit)
+		{
+			foreach (object queued in mathQueueMaker[whichMathButton])
+				if ((int)queued < 0)
+					return -Math.Abs(digit);
+			return (isPoint == 1 && pointHolderValue < 0) ? -Math.Abs(digit) : digit;
 		}
 		//-------------------------------------------------
 		private void pointButton_Click(object sender, System.EventArgs e)

@@ -314,10 +314,11 @@ namespace CaldeBex
                                     return;
                                 }
 
-                                // A line that is exactly "7F" is treated as a rejected test, and
-                                // that test's valid flag is cleared. Any other line is parsed as
-                                // data.
-                                if (temp_text != "7F")
+                                // A negative reply (7F 05 and a code, after the headers when they
+                                // are on) or a line too short to hold a result byte, such as NO
+                                // DATA, is a rejected test, and that test's valid flag is cleared.
+                                // Any other line is parsed as data.
+                                if (!temp_text.Contains("7F 05") && temp_text.Length > 12)
                                 {
                                     // Mode 05 replies are trimmed by eight leading and ten
                                     // trailing characters, more than the other replies, before the

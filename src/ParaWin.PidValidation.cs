@@ -139,12 +139,20 @@ namespace CaldeBex
                                 Thread.Sleep(1000);
                             }
                             //Receipt of Mode 1 Supported PIDs response verifies connection as a valid
-                            strVal = ((MainWindow) MdiParent).serialPort1.ReadLine();
-                            // Six header characters and two trailing characters are cut off, then
-                            // all whitespace is removed. A reply shorter than eight characters
-                            // makes Substring throw, and no catch surrounds this call.
-                            strVal = Regex.Replace(strVal.Substring(6, strVal.Length - 8),
-                                @"\t|\n|\r|\s|\v", "");
+                            try
+                            {
+                                strVal = ((MainWindow) MdiParent).serialPort1.ReadLine();
+                                // Six header characters and two trailing characters are cut off,
+                                // then all whitespace is removed.
+                                strVal = Regex.Replace(strVal.Substring(6, strVal.Length - 8),
+                                    @"\t|\n|\r|\s|\v", "");
+                            }
+                            catch (Exception)
+                            {
+                                // No reply before the read timeout, or one shorter than eight
+                                // characters, holds no bitmap: it is reported as no response below.
+                                strVal = "";
+                            }
                             // Fewer than eight hex characters left means there is no usable
                             // supported-PID bitmap, which is treated as no vehicle connection.
                             if (strVal.Length < 8)
@@ -419,8 +427,8 @@ namespace CaldeBex
                                 Cursor = Cursors.WaitCursor;
                                 TormeTra.DeviceToUse = devselForm.SelectedDevice;
                                 TormeTra.LibrayToLoad = devselForm.SelectedLibrary;
-                                // A non-zero status is treated as a failure throughout. The early
-                                // returns in this block do not close binR or fs.
+                                // A non-zero status is treated as a failure throughout. Each early
+                                // return closes binR and fs first.
                                 uint iStatus = TormeTra.LoadDLL(TormeTra.LibrayToLoad);
                                 if (iStatus != 0)
                                 {
@@ -430,6 +438,8 @@ namespace CaldeBex
                                     MessageBox.Show(strInit, "Error",
                                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Cursor = Cursors.Default;
+                                    binR.Close();
+                                    fs.Close();
                                     return;
                                 }
                                 // The OpenDevice status is overwritten immediately, so only a
@@ -447,6 +457,8 @@ namespace CaldeBex
                                     TormeTra.CloseDevice(TormeTra.DeviceID);
                                     TormeTra.DeviceToUse = null;
                                     Cursor = Cursors.Default;
+                                    binR.Close();
+                                    fs.Close();
                                     return;
                                 }
                                 // ProtocolID indexes BaudRateArray directly, so it must be within
@@ -464,6 +476,8 @@ namespace CaldeBex
                                     MessageBox.Show(strInit, "Error",
                                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Cursor = Cursors.Default;
+                                    binR.Close();
+                                    fs.Close();
                                     return;
                                 }
                                 TormeTra.Connected = true;
@@ -474,6 +488,8 @@ namespace CaldeBex
                             {
                                 devselForm.Dispose();
                                 Cursor = Cursors.Default;
+                                binR.Close();
+                                fs.Close();
                                 return;
                             }
                         }
@@ -491,6 +507,8 @@ namespace CaldeBex
                                 MessageBox.Show(strInit, "Error",
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 Cursor = Cursors.Default;
+                                binR.Close();
+                                fs.Close();
                                 return;
                             }
                             TormeTra.Connected = true;

@@ -77,20 +77,25 @@ namespace CaldeBex
                         System.Threading.Thread.Sleep(1000);
                     System.Threading.Thread.Sleep(TormeTra.ELMReadChannelDelay);
                     try
-                    { RXdata = ((MainWindow)MdiParent).serialPort1.ReadLine(); }
+                    {
+                        RXdata = ((MainWindow)MdiParent).serialPort1.ReadLine();
+                        // Drops the first six characters and the last two of the reply, then
+                        // removes whitespace, so only the hex data bytes remain. The character
+                        // class also removes literal '+' characters. A short reply such as NO DATA
+                        // leaves no digits, and the conversion fails like a failed read.
+                        RXdata = Regex.Replace(RXdata.Substring(6, RXdata.Length - 8), "[\\s+]", "");//removes spaces
+                        // Parsed as one 32-bit value, so at most eight hex digits (four data bytes)
+                        // fit.
+                        conversion = Convert.ToUInt32(RXdata, 16);
+                    }
                     catch (Exception ex)
                     {
                         this.Cursor = Cursors.Default;
                         MessageBox.Show(ex.Message, "Device Comm Port Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        if ((((MainWindow)MdiParent).serialPort1.IsOpen))
+                            ((MainWindow)MdiParent).serialPort1.Close();
                         return;
                     }
-                    // Drops the first six characters and the last two of the reply, then removes
-                    // whitespace, so only the hex data bytes remain. The character class also
-                    // removes literal '+' characters.
-                    RXdata = Regex.Replace(RXdata.Substring(6, RXdata.Length - 8), "[\\s+]", "");//removes spaces
-                    // Parsed as one 32-bit value, so at most eight hex digits (four data bytes)
-                    // fit. More digits throw OverflowException, which is not caught here.
-                    conversion = Convert.ToUInt32(RXdata, 16);
                     // The port is closed after each read, so the next button press repeats the
                     // full setup.
                     if ((((MainWindow)MdiParent).serialPort1.IsOpen))

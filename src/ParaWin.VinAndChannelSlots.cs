@@ -203,17 +203,30 @@ namespace CaldeBex
                         count++;
                     }
 
-                    vinBytes.Append((char)byte.Parse(lineData[0].Substring(18, 2), System.Globalization.NumberStyles.AllowHexSpecifier));
-                    for (int lineNum = 1; lineNum < 5; lineNum++)
+                    try
                     {
-                        string[] lineDataSpace;
-                        var parts = lineData[lineNum].Substring(9, lineData[lineNum].Length - 11);
-                        lineDataSpace = parts.Split(' ');
-                        foreach (var tempString in lineDataSpace)
+                        vinBytes.Append((char)byte.Parse(lineData[0].Substring(18, 2), System.Globalization.NumberStyles.AllowHexSpecifier));
+                        for (int lineNum = 1; lineNum < 5; lineNum++)
                         {
+                            string[] lineDataSpace;
+                            var parts = lineData[lineNum].Substring(9, lineData[lineNum].Length - 11);
+                            lineDataSpace = parts.Split(' ');
+                            foreach (var tempString in lineDataSpace)
+                            {
 
-                            vinBytes.Append((char)byte.Parse(tempString, System.Globalization.NumberStyles.AllowHexSpecifier));
+                                vinBytes.Append((char)byte.Parse(tempString, System.Globalization.NumberStyles.AllowHexSpecifier));
+                            }
                         }
+                    }
+                    catch (Exception)
+                    {
+                        // A reply line shorter than, or laid out unlike, the five VIN lines is a
+                        // failed query too.
+                        this.textBoxVIN.Text = "Error with query \n please try again";
+                        Cursor = Cursors.Default;
+                        if (((MainWindow)MdiParent).serialPort1.IsOpen)
+                            ((MainWindow)MdiParent).serialPort1.Close();
+                        return;
                     }
 
                     this.textBoxVIN.Text = vinBytes.ToString();

@@ -327,11 +327,16 @@ namespace CaldeBex.Tests
         [Fact]
         public void RepliesOfACarWithoutVinOrFreezeFrame()
         {
-            Open("pid 0C 1A F8");
+            Open("pid 0C 1A F8", "pid 03 02 10", "pid 13 01");
             Click("buttonGetVIN");
             Assert.Equal("Error with query \n please try again", para.textBoxVIN.Text);
             Click("buttonFreezeFrame");
             Assert.Equal(new[] { "No freeze frame data, or check connection" }, Ui.Messages);
+            // An O2 sensor whose monitor tests the car answers NO DATA: each test is shown not run.
+            var rows = new List<string>();
+            Click("buttonOxygenTest", Report<OxygenSensors>(rows));
+            Assert.Equal(11, rows.Count);
+            Assert.All(rows.Skip(1), r => Assert.Contains(" No result ", r));
         }
     }
 

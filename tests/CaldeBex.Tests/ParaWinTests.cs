@@ -159,6 +159,26 @@ namespace CaldeBex.Tests
         }
 
         [Fact]
+        public void ValidateWithTheDeviceChoiceCancelledLeavesThePidListFree()
+        {
+            TormeTra.InstallDirectory = Ui.Dir;
+            TormeTra.AcquisitionMethod = 2;     // J2534, no device chosen yet
+            TormeTra.DeviceToUse = null;
+            ParaWin pw = Parameters(2);
+            Ui.Run(() => Ui.Call(pw, "buttonValidate_Click", pw, EventArgs.Empty), f => f is DeviceSelectionForm && Ui.Click(f, "Cancel"));
+            using (File.Open(Path.Combine(Ui.Dir, "Edge", "PIDList.bin"), FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+        }
+
+        [Fact]
+        public void TheSignKeyNegatesTheWholeNumberTypedAfterIt()
+        {
+            ParaWin pw = Parameters(2);
+            Click(pw, "mathSetup1", "posNegButton", "sevenButton", "fiveButton", "pointButton", "fiveButton", "addButton", "threeButton", "enterButton");
+            Assert.Equal("-75.5+3", pw.chan1Math.Text);
+            Assert.Equal(new object[] { -75.5, "+", 3.0 }, pw.theEquation1.ToArray());
+        }
+
+        [Fact]
         public void EnterRefusesATrailingOperatorWithTheBlinkingPanel()
         {
             ParaWin pw = Parameters(2);
