@@ -524,8 +524,7 @@ namespace CaldeBex
         #region Notebook area changed function
         /// <summary>
         /// Keeps an approximate line count so the notes fit on one page: every 125 typed characters
-        /// counts as one wrapped line, and every change in the number of text lines counts as one
-        /// more.
+        /// counts as one wrapped line, and the count follows the number of text lines up and down.
         /// </summary>
         private void reportNotes_TextChanged(object sender, EventArgs e)
         {
@@ -537,11 +536,10 @@ namespace CaldeBex
                 numChar = 0;
             }
 
-            // Any change in Lines.Length, growing or shrinking, adds a line, so deleting lines
-            // also moves the count toward the limit.
+            // Added lines add to the count, and deleted lines take from it.
             if (reportNotes.Lines.Length != numStringArray) // detect enter key
             {
-                numLines++;
+                numLines += reportNotes.Lines.Length - numStringArray;
                 numStringArray = reportNotes.Lines.Length;
             }
 

@@ -33,6 +33,14 @@ namespace CaldeBex.Tests
                 Assert.Equal(new[] { "Load", "5", "25", "15" }, new[] { r.ch1.Text, r.min1.Text, r.max1.Text, r.mean1.Text });
                 Assert.Equal("Run header", r.reportHeader.Text);
                 Assert.Equal("01/02/2024 10:00:00", r.timeStamp.Text);
+
+                // Notes that grow and shrink by a line, again and again, stay open for typing.
+                for (int i = 0; i < 40; i++)
+                {
+                    r.reportNotes.Text = "one\ntwo";
+                    r.reportNotes.Text = "one";
+                }
+                Assert.True(r.reportNotes.Enabled);
             }
         }
     }
