@@ -234,6 +234,14 @@ namespace CaldeBex {
 				coorX1 = 0.135;
 				coorX2 = 0.77;
 				coorY2 = 0.85;
+				
+				// RealTimeWin keeps this control at 1016 by 624 on such a screen, as in the 1024
+				// layout; each title stands about 45 pixels right of its axis.
+				yAxis4Labelx = 827;
+				yAxis5Labelx = 878;
+				yAxis6Labelx = 929;
+				yAxis7Labelx = 980;
+				yAxisLabely = 285;
 			}
 			
 			else if(rect.Width == 1280 && rect.Height <= 768) {
